@@ -1,0 +1,113 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using static System.Net.Mime.MediaTypeNames;
+
+namespace Gestor_de_archivos
+{
+    public partial class Temp : Form
+    {
+        [DllImport("Shell32.dll", CharSet = CharSet.Unicode)]
+        private static extern uint SHEmptyRecycleBin(IntPtr hwnd, string pszRootPath, 
+            RecycleFlags dwFlags);
+
+        [Flags]
+        private enum RecycleFlags : int
+        {
+            SHERB_NOCONFIRMATION = 0x00000001
+        }
+
+        public Temp()
+        {
+            InitializeComponent();
+        }
+
+        private void BtnProgramar_NotaInfo(object sender, EventArgs e)
+        {
+            if (BtnProgramar.Text == "Activado")
+                NotaInfo.Show("Borra el archivo .bat que ejecuta la tarea.", BtnProgramar);
+            else
+                NotaInfo.Show("Crea un archivo .bat que ejecuta la tarea.", BtnProgramar);
+        }
+
+        private void BtnEjecutar_NotaInfo(object sender, EventArgs e)
+        {
+            NotaInfo.Show("Borrar archivos temporales.", BtnEjecutar);
+        }
+
+        private void TareaInicial_Load(object sender, EventArgs e)
+        {
+            string ruta = @"C:\Users\" + Environment.UserName + @"\AppData\Roaming"
+                + @"\Microsoft\Windows\Start Menu\Programs\Startup" + "\\" + "DelTemp.bat";
+            if (File.Exists(ruta))
+            {
+                BtnProgramar.Text = "Activado";
+                BtnProgramar.ForeColor = Color.FromArgb(0, 143, 57);
+            }
+            else
+            {
+                BtnProgramar.Text = "Desactivado";
+                BtnProgramar.ForeColor = Color.FromArgb(250, 50, 50);
+            }
+        }
+
+        private void BtnProgramar_Click(object sender, EventArgs e)
+        {
+            string ruta = @"C:\Users\" + Environment.UserName + @"\AppData\Roaming"
+                + @"\Microsoft\Windows\Start Menu\Programs\Startup" + "\\" + "DelTemp.bat";
+            if(File.Exists(ruta))
+            {
+                File.Delete(ruta);
+                BtnProgramar.Text = "Desactivado";
+                BtnProgramar.ForeColor = Color.FromArgb(250, 50, 50);
+            }
+            else
+            {
+                StreamWriter bat = new StreamWriter(ruta);
+                bat.WriteLine("@echo off");
+                bat.WriteLine(@"del /F /Q /S C:\Windows\Temp\*");
+                bat.WriteLine(@"rd /Q /S C:\Windows\Temp\");
+                bat.WriteLine(@"del /F /Q /S %Temp%\*");
+                bat.WriteLine(@"rd /Q /S %Temp%\");
+                bat.WriteLine(@"del /F /Q /S C:\Windows\Prefetch\*");
+                bat.WriteLine(@"rd /Q /S C:\Windows\Prefetch\");
+                bat.WriteLine(@"rd /Q /S %systemdrive%\$Recycle.Bin");
+                bat.Close();
+                BtnProgramar.Text = "Activado";
+                BtnProgramar.ForeColor = Color.FromArgb(0, 143, 57);
+            }
+        }
+
+        private void DeletedFicheros(string ubicacion)
+        {
+            try
+            {
+                string[] subFicheros = Directory.GetDirectories(ubicacion);
+                foreach (string subDir in subFicheros)
+                {
+                    DeletedFicheros(subDir);
+                }
+                Directory.Delete(ubicacion, true);
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
+        }
+
+        private void BtnEjecutar_Click(object sender, EventArgs e)
+        {
+            DeletedFicheros(@"C:\Windows\Temp");
+            DeletedFicheros(Path.GetTempPath());
+            DeletedFicheros(@"C:\Windows\Prefetch");
+            SHEmptyRecycleBin(IntPtr.Zero, null, RecycleFlags.SHERB_NOCONFIRMATION);
+
+            MessageBox.Show("Se ha ejecutado satisfactoriamente", "Término",
+                MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+}
