@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Gestor_de_archivos.Tests
+{
+    // Maneja los formularios como lo haría el usuario
+    static class Ayudante
+    {
+        public static Principal NuevaPrincipal()
+        {
+            Ruta.Ubicacion = null;
+            Principal principal = new Principal();
+            principal.Show();
+            return principal;
+        }
+
+        // Abre la herramienta con su botón del menú y la devuelve desde el panel
+        public static T Abrir<T>(Principal principal) where T : Form
+        {
+            Clic(principal, "Btn" + typeof(T).Name);
+            return Buscar(principal, "PanelHerramienta").Controls.OfType<T>().Single();
+        }
+
+        public static Control Buscar(Form formulario, string nombre)
+        {
+            return formulario.Controls.Find(nombre, true).Single();
+        }
+
+        public static void Escribir(Form formulario, string nombre, string texto)
+        {
+            Buscar(formulario, nombre).Text = texto;
+        }
+
+        public static void Clic(Form formulario, string boton)
+        {
+            ((Button)Buscar(formulario, boton)).PerformClick();
+        }
+
+        // Pulsa el botón y contesta Yes (o OK) a cada mensaje que salga; devuelve los textos de los mensajes
+        public static List<string> ClicConMensajes(Form formulario, string boton)
+        {
+            List<string> textos = new List<string>();
+            List<Form> contestados = new List<Form>();
+            Timer reloj = new Timer { Interval = 50 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (Form caja in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && !contestados.Contains(f)).ToList())
+                {
+                    contestados.Add(caja);
+                    textos.Add((string)caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caja));
+                    List<Button> botones = caja.Controls.OfType<Button>().ToList();
+                    (botones.FirstOrDefault(b => b.Text == "Yes") ?? botones.First(b => b.Text == "OK")).PerformClick();
+                }
+            };
+            reloj.Start();
+            Clic(formulario, boton);
+            reloj.Dispose();
+            return textos;
+        }
+
+        public static string CarpetaNueva()
+        {
+            string carpeta = Path.Combine(Path.GetTempPath(), "prueba-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(carpeta);
+            return carpeta;
+        }
+
+        // Crea los archivos (y sus carpetas) relativos a la carpeta dada
+        public static void Archivos(string carpeta, params string[] rutas)
+        {
+            foreach (string ruta in rutas)
+            {
+                string completa = Path.Combine(carpeta, ruta);
+                Directory.CreateDirectory(Path.GetDirectoryName(completa));
+                File.WriteAllText(completa, ruta);
+            }
+        }
+
+        // Todo lo que hay bajo la carpeta, con rutas relativas y '/'
+        public static string[] Contenido(string carpeta)
+        {
+            return Directory.GetFileSystemEntries(carpeta, "*", SearchOption.AllDirectories)
+                .Select(r => r.Substring(carpeta.Length + 1).Replace('\\', '/')).OrderBy(r => r, StringComparer.Ordinal).ToArray();
+        }
+    }
+}
