@@ -142,16 +142,16 @@ private void ExtraerDirectorios(string ubicacion, bool stop)
         {
             string name = Path.GetFileNameWithoutExtension(file); // Nombre
             string extension = Path.GetExtension(file); // Extensión
-            if (file != TextoUbicacion.Text + @"\" + name + extension)
+            if (file != Path.Combine(TextoUbicacion.Text, name + extension))
             {
                 uint i = 1;
-                while (File.Exists(TextoUbicacion.Text + @"\" + name + extension)) // Cambiar nombre con copia, según ( )
+                while (File.Exists(Path.Combine(TextoUbicacion.Text, name + extension))) // Cambiar nombre con copia, según ( )
                 {
                     name = Path.GetFileNameWithoutExtension(file) + " (" + i + ")";
                     i++;
                 }
             }
-            File.Move(file, TextoUbicacion.Text + @"\" + name + extension);
+            File.Move(file, Path.Combine(TextoUbicacion.Text, name + extension));
         }
         catch (IOException) {}
         catch (UnauthorizedAccessException) {}
@@ -174,16 +174,16 @@ private void ExtraerDirectorios(string ubicacion, bool stop)
             try
             {
                 string name = Path.GetFileName(directory); // Nombre
-                if (directory != TextoUbicacion.Text + @"\" + name)
+                if (directory != Path.Combine(TextoUbicacion.Text, name))
                 {
                     uint i = 1;
-                    while (Directory.Exists(TextoUbicacion.Text + @"\" + name)) // Cambiar nombre con copia, según ( )
+                    while (Directory.Exists(Path.Combine(TextoUbicacion.Text, name))) // Cambiar nombre con copia, según ( )
                     {
                         name = Path.GetFileName(directory) + " (" + i + ")";
                         i++;
                     }
                 }
-                Directory.Move(directory, TextoUbicacion.Text + @"\" + name);
+                Directory.Move(directory, Path.Combine(TextoUbicacion.Text, name));
             }
             catch (IOException) {}
             catch (UnauthorizedAccessException) {}
