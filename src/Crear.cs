@@ -97,7 +97,7 @@ namespace Gestor_de_archivos {
                 if (Btn0Delante.BackColor == Color.FromArgb(50, 50, 50) && BtnConLetras.BackColor == Color.FromArgb(50, 50, 50)) {
                     // Un simple for
                     for (uint i = Convert.ToUInt32(NumDesde.Value); Convert.ToUInt32(NumHasta.Value) + 1 > i; i++) {
-                        Directory.CreateDirectory(TextoUbicacion.Text + @"\" + CajaTextoDelante0.Text + i.ToString() + CajaTextoDetras0.Text);
+                        Directory.CreateDirectory(Path.Combine(TextoUbicacion.Text, CajaTextoDelante0.Text + i.ToString() + CajaTextoDetras0.Text));
                     }
                 } else if (Btn0Delante.BackColor == Color.FromArgb(100, 100, 100)) {
                     // Contar con la longitud del valor hasta para colocar la cantidad de 0 delante
@@ -108,7 +108,7 @@ namespace Gestor_de_archivos {
                             Mostrar0 += "0";
                         }
                         // Crear directorio
-                        Directory.CreateDirectory(TextoUbicacion.Text + @"\" + CajaTextoDelante0.Text + Mostrar0 + i.ToString() + CajaTextoDetras0.Text);
+                        Directory.CreateDirectory(Path.Combine(TextoUbicacion.Text, CajaTextoDelante0.Text + Mostrar0 + i.ToString() + CajaTextoDetras0.Text));
                     }
                 } else {
                     // Sacar la cantidad de caracteres para colocar dentro del alfabeto hasta ese número máximo
@@ -118,7 +118,7 @@ namespace Gestor_de_archivos {
                     // Esto quiere decir que es mayor a 26
                     while (Sacar) {
                         Potencia = 26 * Potencia;
-                        if (Convert.ToInt32(NumHasta.Value) / Potencia <= 1) {
+                        if (Convert.ToInt32(NumHasta.Value) / Potencia < 1) {
                             Sacar = false;
                         } else {
                             CaracteresEnWhile++;
@@ -159,7 +159,7 @@ namespace Gestor_de_archivos {
                     // Obtenemos el mínimo de desde, que sabremos que siempre será 0 hasta lo obtenido en el max
                     // Los muestra en orden
                     if (NumDesde <= 0) {
-                        Directory.CreateDirectory(TextoUbicacion.Text + @"\" + CajaTextoDelante0.Text + Caracter + Alfabeto[x] + CajaTextoDetras0.Text);
+                        Directory.CreateDirectory(Path.Combine(TextoUbicacion.Text, CajaTextoDelante0.Text + Caracter + Alfabeto[x] + CajaTextoDetras0.Text));
                     }
                     // Se lo vamos negando a la potencia y obtener de nuevo cuanta potencia lleva y el número máximo
                     NumDesde--;
