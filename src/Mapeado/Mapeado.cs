@@ -85,14 +85,14 @@ namespace Gestor_de_archivos{
         TreeNode ListadoDirectoriosABC(DirectoryInfo directoryInfo, string Direccion){ //Método para listar todo en el TreeView
             TreeNode DirectorioPadre = new TreeNode(directoryInfo.Name);
             foreach (DirectoryInfo subdirectorios in directoryInfo.GetDirectories()){
-                if ((File.GetAttributes(Direccion + @"\" + subdirectorios) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ DirectorioPadre.Nodes.Add(ListadoDirectoriosABC(subdirectorios, Direccion + @"\" + subdirectorios)); }
+                if ((File.GetAttributes(Path.Combine(Direccion, subdirectorios.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ DirectorioPadre.Nodes.Add(ListadoDirectoriosABC(subdirectorios, Path.Combine(Direccion, subdirectorios.Name))); }
             }
             foreach (FileInfo Archivos in directoryInfo.EnumerateFiles()){
-                if ((File.GetAttributes(Direccion + @"\" + Archivos.Name) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
+                if ((File.GetAttributes(Path.Combine(Direccion, Archivos.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
                     TreeNode Terminal = DirectorioPadre.Nodes.Add(Archivos.Name);
                     Terminal.NodeFont = new Font("Arial", 10, FontStyle.Bold);
-                    if ((File.GetAttributes(Direccion + @"\" + Archivos.Name) & FileAttributes.Hidden) == FileAttributes.Hidden){ Terminal.ImageIndex = 5; Terminal.SelectedImageIndex = 5; }
-                    else if ((File.GetAttributes(Direccion + @"\" + Archivos.Name) & FileAttributes.Compressed) == FileAttributes.Compressed){ Terminal.ImageIndex = 6; Terminal.SelectedImageIndex = 6; }
+                    if ((File.GetAttributes(Path.Combine(Direccion, Archivos.Name)) & FileAttributes.Hidden) == FileAttributes.Hidden){ Terminal.ImageIndex = 5; Terminal.SelectedImageIndex = 5; }
+                    else if ((File.GetAttributes(Path.Combine(Direccion, Archivos.Name)) & FileAttributes.Compressed) == FileAttributes.Compressed){ Terminal.ImageIndex = 6; Terminal.SelectedImageIndex = 6; }
                     else if (Archivos.Name.EndsWith(".lnk")){ Terminal.ImageIndex = 7; Terminal.SelectedImageIndex = 7; }
                     else if (Archivos.Name.EndsWith(".exe")){ Terminal.ImageIndex = 8; Terminal.SelectedImageIndex = 8; }
                     else if (Archivos.Name.EndsWith(".txt")){ Terminal.ImageIndex = 9; Terminal.SelectedImageIndex = 9; }
@@ -112,7 +112,7 @@ namespace Gestor_de_archivos{
         #region AB
         TreeNode ListadoDirectoriosAB(DirectoryInfo directoryInfo, string Direccion){ //Método para listar subdirectorios en el TreeView
             TreeNode DirectorioPadre = new TreeNode(directoryInfo.Name);
-            foreach (DirectoryInfo subdirectorios in directoryInfo.GetDirectories()){ if ((File.GetAttributes(Direccion + @"\" + subdirectorios) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)) { DirectorioPadre.Nodes.Add(ListadoDirectoriosAB(subdirectorios, Direccion + @"\" + subdirectorios)); } }
+            foreach (DirectoryInfo subdirectorios in directoryInfo.GetDirectories()){ if ((File.GetAttributes(Path.Combine(Direccion, subdirectorios.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)) { DirectorioPadre.Nodes.Add(ListadoDirectoriosAB(subdirectorios, Path.Combine(Direccion, subdirectorios.Name))); } }
             if ((File.GetAttributes(Direccion) & FileAttributes.Hidden) == FileAttributes.Hidden){ DirectorioPadre.ImageIndex = 2; DirectorioPadre.SelectedImageIndex = 2; }
             else if(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) == Direccion){ DirectorioPadre.ImageIndex = 3; DirectorioPadre.SelectedImageIndex = 3; }
             else { DirectorioPadre.ImageIndex = 1; DirectorioPadre.SelectedImageIndex = 1; }
@@ -123,19 +123,19 @@ namespace Gestor_de_archivos{
         TreeNode ListadoDirectoriosBC(DirectoryInfo directoryInfo){ //Método para listar archivos y carpetas en el TreeView
             TreeNode DirectorioPadre = new TreeNode(directoryInfo.Name);
             foreach (DirectoryInfo subdirectorios in directoryInfo.GetDirectories()){
-                if ((File.GetAttributes(directoryInfo + @"\" + subdirectorios.Name) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
+                if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, subdirectorios.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
                     TreeNode Directorios = DirectorioPadre.Nodes.Add(subdirectorios.Name);
-                    if ((File.GetAttributes(directoryInfo + @"\" + subdirectorios.Name) & FileAttributes.Hidden) == FileAttributes.Hidden){ Directorios.ImageIndex = 2; Directorios.SelectedImageIndex = 2; }
-                    else if (Environment.GetFolderPath(Environment.SpecialFolder.Desktop) == directoryInfo + @"\" + subdirectorios.Name){ Directorios.ImageIndex = 3; Directorios.SelectedImageIndex = 3; }
+                    if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, subdirectorios.Name)) & FileAttributes.Hidden) == FileAttributes.Hidden){ Directorios.ImageIndex = 2; Directorios.SelectedImageIndex = 2; }
+                    else if (Environment.GetFolderPath(Environment.SpecialFolder.Desktop) == Path.Combine(directoryInfo.FullName, subdirectorios.Name)){ Directorios.ImageIndex = 3; Directorios.SelectedImageIndex = 3; }
                     else { Directorios.ImageIndex = 1; Directorios.SelectedImageIndex = 1; }
                 }
             }
             foreach (FileInfo Archivos in directoryInfo.EnumerateFiles()){
-                if ((File.GetAttributes(directoryInfo + @"\" + Archivos.Name) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
+                if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
                     TreeNode Terminal = DirectorioPadre.Nodes.Add(Archivos.Name);
                     Terminal.NodeFont = new Font("Arial", 10, FontStyle.Bold);
-                    if ((File.GetAttributes(directoryInfo + @"\" + Archivos.Name) & FileAttributes.Hidden) == FileAttributes.Hidden){ Terminal.ImageIndex = 5; Terminal.SelectedImageIndex = 5; }
-                    else if ((File.GetAttributes(directoryInfo + @"\" + Archivos.Name) & FileAttributes.Compressed) == FileAttributes.Compressed){ Terminal.ImageIndex = 6; Terminal.SelectedImageIndex = 6; }
+                    if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Hidden) == FileAttributes.Hidden){ Terminal.ImageIndex = 5; Terminal.SelectedImageIndex = 5; }
+                    else if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Compressed) == FileAttributes.Compressed){ Terminal.ImageIndex = 6; Terminal.SelectedImageIndex = 6; }
                     else if (Archivos.Name.EndsWith(".lnk")){ Terminal.ImageIndex = 7; Terminal.SelectedImageIndex = 7; }
                     else if (Archivos.Name.EndsWith(".exe")){ Terminal.ImageIndex = 8; Terminal.SelectedImageIndex = 8; }
                     else if (Archivos.Name.EndsWith(".txt")){ Terminal.ImageIndex = 9; Terminal.SelectedImageIndex = 9; }
@@ -153,10 +153,10 @@ namespace Gestor_de_archivos{
         TreeNode ListadoDirectoriosB(DirectoryInfo directoryInfo){ //Método para listar sólo subdirectorios en el TreeView
             TreeNode DirectorioPadre = new TreeNode(directoryInfo.Name);
             foreach (DirectoryInfo subdirectorios in directoryInfo.GetDirectories()){
-                if ((File.GetAttributes(directoryInfo + @"\" + subdirectorios.Name) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
+                if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, subdirectorios.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
                     TreeNode Directorios = DirectorioPadre.Nodes.Add(subdirectorios.Name);
-                    if ((File.GetAttributes(directoryInfo + @"\" + subdirectorios.Name) & FileAttributes.Hidden) == FileAttributes.Hidden){ Directorios.ImageIndex = 2; Directorios.SelectedImageIndex = 2; }
-                    else if (Environment.GetFolderPath(Environment.SpecialFolder.Desktop) == directoryInfo + @"\" + subdirectorios.Name){ Directorios.ImageIndex = 3; Directorios.SelectedImageIndex = 3; }
+                    if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, subdirectorios.Name)) & FileAttributes.Hidden) == FileAttributes.Hidden){ Directorios.ImageIndex = 2; Directorios.SelectedImageIndex = 2; }
+                    else if (Environment.GetFolderPath(Environment.SpecialFolder.Desktop) == Path.Combine(directoryInfo.FullName, subdirectorios.Name)){ Directorios.ImageIndex = 3; Directorios.SelectedImageIndex = 3; }
                     else { Directorios.ImageIndex = 1; Directorios.SelectedImageIndex = 1; }
                 }
             }
@@ -167,11 +167,11 @@ namespace Gestor_de_archivos{
         TreeNode ListadoDirectoriosC(DirectoryInfo directoryInfo){ //Método para listar sólo archivos en el TreeView
             TreeNode DirectorioPadre = new TreeNode(directoryInfo.Name);
             foreach (FileInfo Archivos in directoryInfo.EnumerateFiles()){
-                if ((File.GetAttributes(directoryInfo + @"\" + Archivos.Name) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
+                if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
                     TreeNode Terminal = DirectorioPadre.Nodes.Add(Archivos.Name);
                     Terminal.NodeFont = new Font("Arial", 10, FontStyle.Bold);
-                    if ((File.GetAttributes(directoryInfo + @"\" + Archivos.Name) & FileAttributes.Hidden) == FileAttributes.Hidden){ Terminal.ImageIndex = 5; Terminal.SelectedImageIndex = 5; }
-                    else if ((File.GetAttributes(directoryInfo + @"\" + Archivos.Name) & FileAttributes.Compressed) == FileAttributes.Compressed){ Terminal.ImageIndex = 6; Terminal.SelectedImageIndex = 6; }
+                    if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Hidden) == FileAttributes.Hidden){ Terminal.ImageIndex = 5; Terminal.SelectedImageIndex = 5; }
+                    else if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Compressed) == FileAttributes.Compressed){ Terminal.ImageIndex = 6; Terminal.SelectedImageIndex = 6; }
                     else if (Archivos.Name.EndsWith(".lnk")){ Terminal.ImageIndex = 7; Terminal.SelectedImageIndex = 7; }
                     else if (Archivos.Name.EndsWith(".exe")){ Terminal.ImageIndex = 8; Terminal.SelectedImageIndex = 8; }
                     else if (Archivos.Name.EndsWith(".txt")){ Terminal.ImageIndex = 9; Terminal.SelectedImageIndex = 9; }
@@ -208,25 +208,25 @@ namespace Gestor_de_archivos{
         #region ABC
         void GuardadoListadoABC(StreamWriter ArchivoGuardado, string Tabs, DirectoryInfo directoryInfo, string Direccion){ //Método para escribir el documento
             foreach (DirectoryInfo subdirectorios in directoryInfo.GetDirectories()){
-                if ((File.GetAttributes(Direccion + @"\" + subdirectorios) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
+                if ((File.GetAttributes(Path.Combine(Direccion, subdirectorios.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
                     ArchivoGuardado.WriteLine(Tabs + subdirectorios.Name);
                     Tabs = "\t" + Tabs;
-                    GuardadoListadoABC(ArchivoGuardado, Tabs, subdirectorios, Direccion + @"\" + subdirectorios);
+                    GuardadoListadoABC(ArchivoGuardado, Tabs, subdirectorios, Path.Combine(Direccion, subdirectorios.Name));
                     Tabs = Tabs.Remove(Tabs.Length - 1);
                 }
             }
             foreach (FileInfo Archivos in directoryInfo.EnumerateFiles()){
-                if ((File.GetAttributes(Direccion + @"\" + Archivos.Name) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ ArchivoGuardado.WriteLine(Tabs + Archivos.Name); }
+                if ((File.GetAttributes(Path.Combine(Direccion, Archivos.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ ArchivoGuardado.WriteLine(Tabs + Archivos.Name); }
             }
         }
         #endregion
         #region AB
         void GuardadoListadoAB(StreamWriter ArchivoGuardado, string Tabs, DirectoryInfo directoryInfo, string Direccion){ //Método para escribir el documento sólo de subdirectorios
             foreach (DirectoryInfo subdirectorios in directoryInfo.GetDirectories()){
-                if ((File.GetAttributes(Direccion + @"\" + subdirectorios) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
+                if ((File.GetAttributes(Path.Combine(Direccion, subdirectorios.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
                     ArchivoGuardado.WriteLine(Tabs + subdirectorios.Name);
                     Tabs = "\t" + Tabs;
-                    GuardadoListadoAB(ArchivoGuardado, Tabs, subdirectorios, Direccion + @"\" + subdirectorios);
+                    GuardadoListadoAB(ArchivoGuardado, Tabs, subdirectorios, Path.Combine(Direccion, subdirectorios.Name));
                     Tabs = Tabs.Remove(Tabs.Length - 1);
                 }
             }
@@ -235,24 +235,24 @@ namespace Gestor_de_archivos{
         #region BC
         void GuardadoListadoBC(StreamWriter ArchivoGuardado, DirectoryInfo directoryInfo){ //Método para escribir el documento de subdirectorios y archivos
             foreach (DirectoryInfo subdirectorios in directoryInfo.GetDirectories()){
-                if ((File.GetAttributes(directoryInfo + @"\" + subdirectorios.Name) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ ArchivoGuardado.WriteLine(subdirectorios.Name); }
+                if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, subdirectorios.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ ArchivoGuardado.WriteLine(subdirectorios.Name); }
             }
             foreach (FileInfo Archivos in directoryInfo.EnumerateFiles()){
-                if ((File.GetAttributes(directoryInfo + @"\" + Archivos.Name) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ ArchivoGuardado.WriteLine(Archivos.Name); }
+                if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ ArchivoGuardado.WriteLine(Archivos.Name); }
             }
         }
         #endregion
         #region B
         void GuardadoListadoB(StreamWriter ArchivoGuardado, DirectoryInfo directoryInfo){ //Método para escribir el documento de subdirectorios
             foreach (DirectoryInfo subdirectorios in directoryInfo.GetDirectories()){
-                if ((File.GetAttributes(directoryInfo + @"\" + subdirectorios.Name) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ ArchivoGuardado.WriteLine(subdirectorios.Name); }
+                if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, subdirectorios.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ ArchivoGuardado.WriteLine(subdirectorios.Name); }
             }
         }
         #endregion
         #region C
         void GuardadoListadoC(StreamWriter ArchivoGuardado, DirectoryInfo directoryInfo){ //Método para escribir el documento de archivos
             foreach (FileInfo Archivos in directoryInfo.EnumerateFiles()){
-                if ((File.GetAttributes(directoryInfo + @"\" + Archivos.Name) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ ArchivoGuardado.WriteLine(Archivos.Name); }
+                if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){ ArchivoGuardado.WriteLine(Archivos.Name); }
             }
         }
         #endregion

@@ -43,8 +43,9 @@ namespace Gestor_de_archivos.Tests
             ((Button)Buscar(formulario, boton)).PerformClick();
         }
 
-        // Pulsa el botón y contesta Yes (o OK) a cada mensaje que salga; devuelve los textos de los mensajes
-        public static List<string> ClicConMensajes(Form formulario, string boton)
+        // Pulsa el botón y contesta Yes (o OK) a cada mensaje que salga; devuelve los textos de los mensajes.
+        // Un diálogo de guardar se contesta con el archivo dado.
+        public static List<string> ClicConMensajes(Form formulario, string boton, string archivo = null)
         {
             List<string> textos = new List<string>();
             List<Form> contestados = new List<Form>();
@@ -58,11 +59,23 @@ namespace Gestor_de_archivos.Tests
                     List<Button> botones = caja.Controls.OfType<Button>().ToList();
                     (botones.FirstOrDefault(b => b.Text == "Yes") ?? botones.First(b => b.Text == "OK")).PerformClick();
                 }
+                foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm" && !contestados.Contains(f)).ToList())
+                {
+                    contestados.Add(dialogo);
+                    object guardar = dialogo.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo);
+                    ((Control)Campo(guardar, "fileNameComboBox")).Text = archivo;
+                    ((Button)Campo(guardar, "openSaveButton")).PerformClick();
+                }
             };
             reloj.Start();
             Clic(formulario, boton);
             reloj.Dispose();
             return textos;
+        }
+
+        static object Campo(object objeto, string nombre)
+        {
+            return typeof(FileDialog).GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objeto);
         }
 
         public static string CarpetaNueva()
