@@ -876,31 +876,31 @@ namespace Gestor_de_archivos
         // ── Renombrar: mueve a carpeta temporal y devuelve con nuevo nombre ───
         private void Renombrar(string Name, string item)
         {
-            Directory.CreateDirectory(this.TextoUbicacion.Text + "\\CarpTemp");
+            Directory.CreateDirectory(Path.Combine(this.TextoUbicacion.Text, "CarpTemp"));
             if ((File.GetAttributes(item) & FileAttributes.Directory) == FileAttributes.Directory)
             {
-                Directory.Move(item, this.TextoUbicacion.Text + "\\CarpTemp\\" + Path.GetFileName(item));
+                Directory.Move(item, Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item)));
             }
             else
             {
-                File.Move(item, this.TextoUbicacion.Text + "\\CarpTemp\\" + Path.GetFileName(item));
+                File.Move(item, Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item)));
             }
             uint num = 1u;
             string FileName = Name;
-            while (Directory.Exists(this.TextoUbicacion.Text + "\\" + Name + Path.GetExtension(item)) || File.Exists(this.TextoUbicacion.Text + "\\" + Name + Path.GetExtension(item)))
+            while (Directory.Exists(Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item))) || File.Exists(Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item))))
             {
                 Name = FileName + " (" + num + ")";
                 num += 1u;
             }
-            if ((File.GetAttributes(this.TextoUbicacion.Text + "\\CarpTemp\\" + Path.GetFileName(item)) & FileAttributes.Directory) == FileAttributes.Directory)
+            if ((File.GetAttributes(Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item))) & FileAttributes.Directory) == FileAttributes.Directory)
             {
-                Directory.Move(this.TextoUbicacion.Text + "\\CarpTemp\\" + Path.GetFileName(item), this.TextoUbicacion.Text + "\\" + Name + Path.GetExtension(item));
+                Directory.Move(Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item)), Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item)));
             }
             else
             {
-                File.Move(this.TextoUbicacion.Text + "\\CarpTemp\\" + Path.GetFileName(item), this.TextoUbicacion.Text + "\\" + Name + Path.GetExtension(item));
+                File.Move(Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item)), Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item)));
             }
-            Directory.Delete(this.TextoUbicacion.Text + "\\CarpTemp");
+            Directory.Delete(Path.Combine(this.TextoUbicacion.Text, "CarpTemp"));
         }
 
         protected override void Dispose(bool disposing)
