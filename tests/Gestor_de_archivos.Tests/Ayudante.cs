@@ -68,8 +68,14 @@ namespace Gestor_de_archivos.Tests
                 }
             };
             reloj.Start();
-            Clic(formulario, boton);
-            reloj.Dispose();
+            try
+            {
+                Clic(formulario, boton);
+            }
+            finally
+            {
+                reloj.Dispose();
+            }
             return textos;
         }
 

@@ -1,0 +1,79 @@
+using System;
+using System.Drawing;
+using System.IO;
+using Xunit;
+
+namespace Gestor_de_archivos.Tests
+{
+    // Cada prueba trabaja dentro de una unidad C: de mentira nueva, como la de stubs/start
+    public class PruebasTemp : IDisposable
+    {
+        readonly string anterior = Environment.CurrentDirectory;
+        readonly string unidad;
+
+        public PruebasTemp()
+        {
+            unidad = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "unidad-" + Guid.NewGuid().ToString("N"));
+            foreach (string carpeta in new[] { @"C:\Windows\Temp", @"C:\Windows\Prefetch", @"C:\$Recycle.Bin" })
+                Directory.CreateDirectory(Path.Combine(unidad, carpeta));
+            Environment.CurrentDirectory = unidad;
+        }
+
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = anterior;
+            Directory.Delete(unidad, true);
+        }
+
+        static string EstadoProgramar(Principal principal)
+        {
+            return Ayudante.Buscar(Ayudante.Abrir<Temp>(principal), "BtnProgramar").Text;
+        }
+
+        [Fact]
+        public void ProgramarCreaYBorraElBat()
+        {
+            string bat = @"C:\Users\" + Environment.UserName + @"\AppData\Roaming\Microsoft\Windows\Start Menu\Programs\Startup\DelTemp.bat";
+            using (Principal principal = Ayudante.NuevaPrincipal())
+            {
+                Assert.Equal("Desactivado", EstadoProgramar(principal));
+                Temp temp = Ayudante.Abrir<Temp>(principal);
+                Ayudante.Clic(temp, "BtnProgramar");
+                Assert.Equal("Activado", Ayudante.Buscar(temp, "BtnProgramar").Text);
+                Assert.Equal(Color.FromArgb(0, 143, 57), Ayudante.Buscar(temp, "BtnProgramar").ForeColor);
+                Assert.Equal(new[] { "@echo off", @"del /F /Q /S C:\Windows\Temp\*", @"rd /Q /S C:\Windows\Temp\", @"del /F /Q /S %Temp%\*", @"rd /Q /S %Temp%\",
+                    @"del /F /Q /S C:\Windows\Prefetch\*", @"rd /Q /S C:\Windows\Prefetch\", @"rd /Q /S %systemdrive%\$Recycle.Bin" }, File.ReadAllLines(bat));
+                Assert.Equal("Activado", EstadoProgramar(principal));
+                temp = Ayudante.Abrir<Temp>(principal);
+                Ayudante.Clic(temp, "BtnProgramar");
+                Assert.Equal("Desactivado", Ayudante.Buscar(temp, "BtnProgramar").Text);
+                Assert.False(File.Exists(bat));
+            }
+        }
+
+        [Fact]
+        public void EjecutarBorraLosTemporalesYVaciaLaPapelera()
+        {
+            string temporal = Path.GetTempPath();
+            Assert.NotEqual("/tmp", temporal.TrimEnd('/'));
+            string[] carpetas = { @"C:\Windows\Temp", @"C:\Windows\Prefetch", @"C:\$Recycle.Bin", temporal };
+            foreach (string carpeta in carpetas)
+                Ayudante.Archivos(carpeta, "basura.tmp", "sub/otra.tmp");
+            try
+            {
+                using (Principal principal = Ayudante.NuevaPrincipal())
+                    Assert.Equal(new[] { "Se ha ejecutado satisfactoriamente" }, Ayudante.ClicConMensajes(Ayudante.Abrir<Temp>(principal), "BtnEjecutar"));
+                foreach (string carpeta in carpetas)
+                {
+                    Assert.False(File.Exists(Path.Combine(carpeta, "basura.tmp")), carpeta);
+                    Assert.False(Directory.Exists(Path.Combine(carpeta, "sub")), carpeta);
+                }
+                Assert.True(Directory.Exists(@"C:\$Recycle.Bin"));
+            }
+            finally
+            {
+                Directory.CreateDirectory(temporal);
+            }
+        }
+    }
+}
