@@ -28,6 +28,21 @@ namespace Gestor_de_archivos.Tests
             return Buscar(principal, "PanelHerramienta").Controls.OfType<T>().Single();
         }
 
+        // Abre la herramienta y escribe la ruta en su caja de ubicación
+        public static T Abrir<T>(Principal principal, string ruta) where T : Form
+        {
+            T herramienta = Abrir<T>(principal);
+            Escribir(herramienta, "TextoUbicacion", ruta);
+            return herramienta;
+        }
+
+        // Con una ruta no válida, Aplicar solo muestra el error
+        public static void AplicarEnRutaNoValida<T>(string ruta) where T : Form
+        {
+            using (Principal principal = NuevaPrincipal())
+                Assert.Equal(new[] { "La ruta seleccionada no es válida" }, ClicConMensajes(Abrir<T>(principal, ruta), "BtnAplicar"));
+        }
+
         public static Control Buscar(Form formulario, string nombre)
         {
             return formulario.Controls.Find(nombre, true).Single();

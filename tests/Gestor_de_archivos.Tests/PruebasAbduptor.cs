@@ -5,21 +5,25 @@ namespace Gestor_de_archivos.Tests
 {
     public class PruebasAbduptor
     {
-        const string Exito = "Se ha ejecutado satisfactoriamente";
+        // Aplica en una carpeta nueva con esos archivos, tras pulsar los botones de modo; devuelve la carpeta
+        static string Aplicar(string[] archivos, params string[] modos)
+        {
+            string carpeta = Ayudante.CarpetaNueva();
+            Ayudante.Archivos(carpeta, archivos);
+            using (Principal principal = Ayudante.NuevaPrincipal())
+            {
+                Abduptor abduptor = Ayudante.Abrir<Abduptor>(principal, carpeta);
+                foreach (string modo in modos)
+                    Ayudante.Clic(abduptor, modo);
+                Assert.Equal(new[] { "Estás seguro que deseas realizar los cambios", "Se ha ejecutado satisfactoriamente" }, Ayudante.ClicConMensajes(abduptor, "BtnAplicar"));
+            }
+            return carpeta;
+        }
 
         [Fact]
         public void ActualSubeUnNivelYNumeraLosRepetidos()
         {
-            string carpeta = Ayudante.CarpetaNueva();
-            Ayudante.Archivos(carpeta, "a.txt", "b.txt", "s1/a.txt", "s1/s2/c.txt");
-            using (Principal principal = Ayudante.NuevaPrincipal())
-            {
-                Abduptor abduptor = Ayudante.Abrir<Abduptor>(principal);
-                Ayudante.Escribir(abduptor, "TextoUbicacion", carpeta);
-                Ayudante.Clic(abduptor, "BtnTodas");
-                Ayudante.Clic(abduptor, "BtnActual");
-                Assert.Equal(new[] { "Estás seguro que deseas realizar los cambios", Exito }, Ayudante.ClicConMensajes(abduptor, "BtnAplicar"));
-            }
+            string carpeta = Aplicar(new[] { "a.txt", "b.txt", "s1/a.txt", "s1/s2/c.txt" }, "BtnTodas", "BtnActual");
             Assert.Equal(new[] { "a (1).txt", "a.txt", "b.txt", "s2", "s2/c.txt" }, Ayudante.Contenido(carpeta));
             Assert.Equal("a.txt", File.ReadAllText(Path.Combine(carpeta, "a.txt")));
             Assert.Equal("s1/a.txt", File.ReadAllText(Path.Combine(carpeta, "a (1).txt")));
@@ -28,15 +32,7 @@ namespace Gestor_de_archivos.Tests
         [Fact]
         public void TodasSubeTodosLosArchivosYBorraLasCarpetas()
         {
-            string carpeta = Ayudante.CarpetaNueva();
-            Ayudante.Archivos(carpeta, "x.txt", "s1/x.txt", "s1/s2/y.txt", "s3/z.txt");
-            using (Principal principal = Ayudante.NuevaPrincipal())
-            {
-                Abduptor abduptor = Ayudante.Abrir<Abduptor>(principal);
-                Ayudante.Escribir(abduptor, "TextoUbicacion", carpeta);
-                Ayudante.Clic(abduptor, "BtnTodas");
-                Assert.Contains(Exito, Ayudante.ClicConMensajes(abduptor, "BtnAplicar"));
-            }
+            string carpeta = Aplicar(new[] { "x.txt", "s1/x.txt", "s1/s2/y.txt", "s3/z.txt" }, "BtnTodas");
             Assert.Equal(new[] { "x (1).txt", "x.txt", "y.txt", "z.txt" }, Ayudante.Contenido(carpeta));
         }
 
@@ -45,15 +41,8 @@ namespace Gestor_de_archivos.Tests
         {
             string carpeta = Ayudante.CarpetaNueva();
             Ayudante.Archivos(carpeta, "s1/a.txt");
-            using (Principal principal = Ayudante.NuevaPrincipal())
-            {
-                Abduptor abduptor = Ayudante.Abrir<Abduptor>(principal);
-                foreach (string ruta in new[] { Path.Combine(carpeta, "no existe"), Path.Combine(carpeta, "s1", "..") })
-                {
-                    Ayudante.Escribir(abduptor, "TextoUbicacion", ruta);
-                    Assert.Equal(new[] { "La ruta seleccionada no es válida" }, Ayudante.ClicConMensajes(abduptor, "BtnAplicar"));
-                }
-            }
+            Ayudante.AplicarEnRutaNoValida<Abduptor>(Path.Combine(carpeta, "no existe"));
+            Ayudante.AplicarEnRutaNoValida<Abduptor>(Path.Combine(carpeta, "s1", ".."));
             Assert.Equal(new[] { "s1", "s1/a.txt" }, Ayudante.Contenido(carpeta));
         }
     }

@@ -13,8 +13,7 @@ namespace Gestor_de_archivos.Tests
             string carpeta = Ayudante.CarpetaNueva();
             using (Principal principal = Ayudante.NuevaPrincipal())
             {
-                Crear crear = Ayudante.Abrir<Crear>(principal);
-                Ayudante.Escribir(crear, "TextoUbicacion", carpeta);
+                Crear crear = Ayudante.Abrir<Crear>(principal, carpeta);
                 ((NumericUpDown)Ayudante.Buscar(crear, "NumDesde")).Value = desde;
                 ((NumericUpDown)Ayudante.Buscar(crear, "NumHasta")).Value = hasta;
                 Ayudante.Escribir(crear, "CajaTextoDelante0", delante);
@@ -69,12 +68,7 @@ namespace Gestor_de_archivos.Tests
         public void RutaInexistenteDaErrorYNoCreaNada()
         {
             string carpeta = Ayudante.CarpetaNueva();
-            using (Principal principal = Ayudante.NuevaPrincipal())
-            {
-                Crear crear = Ayudante.Abrir<Crear>(principal);
-                Ayudante.Escribir(crear, "TextoUbicacion", Path.Combine(carpeta, "no existe"));
-                Assert.Equal(new[] { "La ruta seleccionada no es válida" }, Ayudante.ClicConMensajes(crear, "BtnAplicar"));
-            }
+            Ayudante.AplicarEnRutaNoValida<Crear>(Path.Combine(carpeta, "no existe"));
             Assert.Empty(Ayudante.Contenido(carpeta));
         }
     }

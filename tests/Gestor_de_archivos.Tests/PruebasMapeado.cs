@@ -15,13 +15,6 @@ namespace Gestor_de_archivos.Tests
             Ayudante.Archivos(carpeta, "nota.txt", "cancion.mp3", "datos.bin", ".oculto", "sub/c.mp3", "sub/sub2/d.txt");
         }
 
-        Mapeado Abrir(Principal principal, string ruta)
-        {
-            Mapeado mapeado = Ayudante.Abrir<Mapeado>(principal);
-            Ayudante.Escribir(mapeado, "TextoUbicacion", ruta);
-            return mapeado;
-        }
-
         // Cada nodo del árbol como "ruta:icono", ordenados
         static string[] Arbol(Mapeado mapeado)
         {
@@ -43,7 +36,7 @@ namespace Gestor_de_archivos.Tests
             string[] visibles = { ":0", "cancion.mp3:11", "datos.bin:4", "nota.txt:9", "sub/c.mp3:11", "sub/sub2/d.txt:9", "sub/sub2:1", "sub:1" };
             using (Principal principal = Ayudante.NuevaPrincipal())
             {
-                Mapeado mapeado = Abrir(principal, carpeta);
+                Mapeado mapeado = Ayudante.Abrir<Mapeado>(principal, carpeta);
                 Assert.Equal(visibles, Arbol(mapeado));
                 Ayudante.Clic(mapeado, "BtnOcultos");
                 Assert.Equal(visibles.Concat(new[] { ".oculto:5" }).OrderBy(n => n, System.StringComparer.Ordinal), Arbol(mapeado));
@@ -55,7 +48,7 @@ namespace Gestor_de_archivos.Tests
         {
             using (Principal principal = Ayudante.NuevaPrincipal())
             {
-                Mapeado mapeado = Abrir(principal, carpeta);
+                Mapeado mapeado = Ayudante.Abrir<Mapeado>(principal, carpeta);
                 Ayudante.Clic(mapeado, "BtnArchivos");
                 Assert.Equal(new[] { ":0", "sub/sub2:1", "sub:1" }, Arbol(mapeado));
                 Ayudante.Clic(mapeado, "BtnSubdirectorio");
@@ -74,7 +67,7 @@ namespace Gestor_de_archivos.Tests
             string destino = Ayudante.CarpetaNueva();
             using (Principal principal = Ayudante.NuevaPrincipal())
             {
-                Mapeado mapeado = Abrir(principal, carpeta);
+                Mapeado mapeado = Ayudante.Abrir<Mapeado>(principal, carpeta);
                 Assert.Equal(new[] { "Se ha guardado con éxito" }, Ayudante.ClicConMensajes(mapeado, "BtnGuardar", Path.Combine(destino, "todo.txt")));
                 Ayudante.Clic(mapeado, "BtnArchivos");
                 Ayudante.ClicConMensajes(mapeado, "BtnGuardar", Path.Combine(destino, "carpetas.txt"));
@@ -90,7 +83,7 @@ namespace Gestor_de_archivos.Tests
         {
             using (Principal principal = Ayudante.NuevaPrincipal())
             {
-                Mapeado mapeado = Abrir(principal, Path.Combine(carpeta, "nota.txt"));
+                Mapeado mapeado = Ayudante.Abrir<Mapeado>(principal, Path.Combine(carpeta, "nota.txt"));
                 TreeView lista = (TreeView)Ayudante.Buscar(mapeado, "ListaDirectorios");
                 Assert.Equal("La ruta no puede ser la de un archivo.", lista.Nodes.Cast<TreeNode>().Single().Text);
                 Ayudante.Escribir(mapeado, "TextoUbicacion", Path.Combine(carpeta, "no existe"));

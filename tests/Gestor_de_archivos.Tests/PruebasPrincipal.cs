@@ -31,7 +31,7 @@ namespace Gestor_de_archivos.Tests
             string carpeta = Ayudante.CarpetaNueva();
             using (Principal principal = Ayudante.NuevaPrincipal())
             {
-                Ayudante.Escribir(Ayudante.Abrir<Crear>(principal), "TextoUbicacion", carpeta);
+                Ayudante.Abrir<Crear>(principal, carpeta);
                 Assert.Equal(carpeta, Ayudante.Buscar(Ayudante.Abrir<Mapeado>(principal), "TextoUbicacion").Text);
             }
         }

@@ -21,8 +21,7 @@ namespace Gestor_de_archivos.Tests
                 File.SetLastWriteTime(item, Fecha);
             using (Principal principal = Ayudante.NuevaPrincipal())
             {
-                Renombrado renombrado = Ayudante.Abrir<Renombrado>(principal);
-                Ayudante.Escribir(renombrado, "TextoUbicacion", carpeta);
+                Renombrado renombrado = Ayudante.Abrir<Renombrado>(principal, carpeta);
                 ajustes(renombrado);
                 Assert.Equal(new[] { "El contenido de la carpeta actual será renombrado" }, Ayudante.ClicConMensajes(renombrado, "BtnAplicar"));
             }
@@ -97,13 +96,7 @@ namespace Gestor_de_archivos.Tests
         {
             string carpeta = Ayudante.CarpetaNueva();
             Ayudante.Archivos(carpeta, "a.txt");
-            using (Principal principal = Ayudante.NuevaPrincipal())
-            {
-                Renombrado renombrado = Ayudante.Abrir<Renombrado>(principal);
-                Ayudante.Escribir(renombrado, "TextoUbicacion", Path.Combine(carpeta, "no existe"));
-                Texto("nuevo")(renombrado);
-                Assert.Equal(new[] { "La ruta seleccionada no es válida" }, Ayudante.ClicConMensajes(renombrado, "BtnAplicar"));
-            }
+            Ayudante.AplicarEnRutaNoValida<Renombrado>(Path.Combine(carpeta, "no existe"));
             Assert.Equal(new[] { "a.txt" }, Ayudante.Contenido(carpeta));
         }
     }
