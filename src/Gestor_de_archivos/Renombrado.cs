@@ -591,7 +591,7 @@ namespace Gestor_de_archivos
                             return;
                         }
                         // Solo archivos
-                        foreach (string item2 in Directory.EnumerateFiles(this.TextoUbicacion.Text))
+                        foreach (string item2 in Directory.GetFiles(this.TextoUbicacion.Text))
                         {
                             if (FiltroAvanzado(item2))
                             {
@@ -632,7 +632,7 @@ namespace Gestor_de_archivos
             {
                 foreach (string FiltroName in FiltroImagen)
                 {
-                    if (item.EndsWith(FiltroName))
+                    if (item.EndsWith(FiltroName, StringComparison.OrdinalIgnoreCase))
                     {
                         FiltroAvanzado = true;
                         break;
@@ -644,7 +644,7 @@ namespace Gestor_de_archivos
             {
                 foreach (string FiltroName2 in FiltroDocumento)
                 {
-                    if (item.EndsWith(FiltroName2))
+                    if (item.EndsWith(FiltroName2, StringComparison.OrdinalIgnoreCase))
                     {
                         FiltroAvanzado = true;
                         break;
@@ -656,7 +656,7 @@ namespace Gestor_de_archivos
             {
                 foreach (string FiltroName3 in FiltroVideo)
                 {
-                    if (item.EndsWith(FiltroName3))
+                    if (item.EndsWith(FiltroName3, StringComparison.OrdinalIgnoreCase))
                     {
                         FiltroAvanzado = true;
                         break;
@@ -668,7 +668,7 @@ namespace Gestor_de_archivos
             {
                 foreach (string FiltroName4 in FiltroAudio)
                 {
-                    if (item.EndsWith(FiltroName4))
+                    if (item.EndsWith(FiltroName4, StringComparison.OrdinalIgnoreCase))
                     {
                         FiltroAvanzado = true;
                         break;
@@ -682,7 +682,7 @@ namespace Gestor_de_archivos
                 IEnumerable<string> filtroMenos = FiltroImagen.Concat(FiltroDocumento).Concat(FiltroVideo).Concat(FiltroAudio);
                 foreach (string FiltroName5 in filtroMenos)
                 {
-                    if (item.EndsWith(FiltroName5))
+                    if (item.EndsWith(FiltroName5, StringComparison.OrdinalIgnoreCase))
                     {
                         FiltroAvanzado = false;
                         break;
@@ -712,7 +712,7 @@ namespace Gestor_de_archivos
                     Start = Name.IndexOf(this.TextExtraerDesde.Text) + this.TextExtraerDesde.Text.Length;
                 }
                 int Length = Name.Length - Start;
-                if (this.TextExtraerHasta.Text != "" && -1 != Name.LastIndexOf(this.TextExtraerHasta.Text))
+                if (this.TextExtraerHasta.Text != "" && Start <= Name.LastIndexOf(this.TextExtraerHasta.Text))
                 {
                     Length = Name.LastIndexOf(this.TextExtraerHasta.Text) - Start;
                 }
@@ -743,27 +743,27 @@ namespace Gestor_de_archivos
 
                 foreach (string Filtroitem in FiltroAudioLocal)
                 {
-                    if (item.EndsWith(Filtroitem)) { Tipo = "Audio"; break; }
+                    if (item.EndsWith(Filtroitem, StringComparison.OrdinalIgnoreCase)) { Tipo = "Audio"; break; }
                 }
                 if (Tipo == "")
                 {
                     foreach (string Filtroitem in FiltroDocumentoLocal)
                     {
-                        if (item.EndsWith(Filtroitem)) { Tipo = "Documento"; break; }
+                        if (item.EndsWith(Filtroitem, StringComparison.OrdinalIgnoreCase)) { Tipo = "Documento"; break; }
                     }
                 }
                 if (Tipo == "")
                 {
                     foreach (string Filtroitem in FiltroImagenLocal)
                     {
-                        if (item.EndsWith(Filtroitem)) { Tipo = "Imagen"; break; }
+                        if (item.EndsWith(Filtroitem, StringComparison.OrdinalIgnoreCase)) { Tipo = "Imagen"; break; }
                     }
                 }
                 if (Tipo == "")
                 {
                     foreach (string Filtroitem in FiltroVideoLocal)
                     {
-                        if (item.EndsWith(Filtroitem)) { Tipo = "Video"; break; }
+                        if (item.EndsWith(Filtroitem, StringComparison.OrdinalIgnoreCase)) { Tipo = "Video"; break; }
                     }
                 }
                 if (Tipo == "")
@@ -887,18 +887,28 @@ namespace Gestor_de_archivos
             }
             uint num = 1u;
             string FileName = Name;
-            while (Directory.Exists(Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item))) || File.Exists(Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item))))
+            try
             {
-                Name = FileName + " (" + num + ")";
-                num += 1u;
+                while (Directory.Exists(Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item))) || File.Exists(Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item))))
+                {
+                    Name = FileName + " (" + num + ")";
+                    num += 1u;
+                }
+                if ((File.GetAttributes(Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item))) & FileAttributes.Directory) == FileAttributes.Directory)
+                {
+                    Directory.Move(Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item)), Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item)));
+                }
+                else
+                {
+                    File.Move(Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item)), Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item)));
+                }
             }
-            if ((File.GetAttributes(Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item))) & FileAttributes.Directory) == FileAttributes.Directory)
+            catch
             {
-                Directory.Move(Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item)), Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item)));
-            }
-            else
-            {
-                File.Move(Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item)), Path.Combine(this.TextoUbicacion.Text, Name + Path.GetExtension(item)));
+                // El nuevo nombre no vale: el archivo o carpeta vuelve a su sitio y se quita CarpTemp
+                Directory.Move(Path.Combine(this.TextoUbicacion.Text, "CarpTemp", Path.GetFileName(item)), item);
+                Directory.Delete(Path.Combine(this.TextoUbicacion.Text, "CarpTemp"));
+                throw;
             }
             Directory.Delete(Path.Combine(this.TextoUbicacion.Text, "CarpTemp"));
         }

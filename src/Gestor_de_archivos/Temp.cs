@@ -68,11 +68,11 @@ namespace Gestor_de_archivos
                 StreamWriter bat = new StreamWriter(ruta);
                 bat.WriteLine("@echo off");
                 bat.WriteLine(@"del /F /Q /S C:\Windows\Temp\*");
-                bat.WriteLine(@"rd /Q /S C:\Windows\Temp\");
+                bat.WriteLine(@"for /d %%i in (""C:\Windows\Temp\*"") do rd /Q /S ""%%i""");
                 bat.WriteLine(@"del /F /Q /S %Temp%\*");
-                bat.WriteLine(@"rd /Q /S %Temp%\");
+                bat.WriteLine(@"for /d %%i in (""%Temp%\*"") do rd /Q /S ""%%i""");
                 bat.WriteLine(@"del /F /Q /S C:\Windows\Prefetch\*");
-                bat.WriteLine(@"rd /Q /S C:\Windows\Prefetch\");
+                bat.WriteLine(@"for /d %%i in (""C:\Windows\Prefetch\*"") do rd /Q /S ""%%i""");
                 bat.WriteLine(@"rd /Q /S %systemdrive%\$Recycle.Bin");
                 bat.Close();
                 BtnProgramar.Text = "Activado";
@@ -80,16 +80,36 @@ namespace Gestor_de_archivos
             }
         }
 
-        private void DeletedFicheros(string ubicacion)
+        private void DeletedFicheros(string ubicacion, bool raiz = true)
         {
             try
             {
                 string[] subFicheros = Directory.GetDirectories(ubicacion);
                 foreach (string subDir in subFicheros)
                 {
-                    DeletedFicheros(subDir);
+                    DeletedFicheros(subDir, false);
                 }
-                Directory.Delete(ubicacion, true);
+                if (raiz)
+                {
+                    // La carpeta temporal se queda: solo se borran sus archivos, y uno en uso no detiene los demás
+                    foreach (string fichero in Directory.GetFiles(ubicacion))
+                    {
+                        try
+                        {
+                            File.Delete(fichero);
+                        }
+                        catch (IOException)
+                        {
+                        }
+                        catch (UnauthorizedAccessException)
+                        {
+                        }
+                    }
+                }
+                else
+                {
+                    Directory.Delete(ubicacion, true);
+                }
             }
             catch (IOException)
             {

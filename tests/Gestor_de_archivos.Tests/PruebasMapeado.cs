@@ -79,6 +79,14 @@ namespace Gestor_de_archivos.Tests
         }
 
         [Fact]
+        public void ExtensionEnMayusculasTieneSuIcono()
+        {
+            Ayudante.Archivos(carpeta, "FOTO.JPG", "SETUP.EXE");
+            using (Principal principal = Ayudante.NuevaPrincipal())
+                Assert.Superset(new HashSet<string> { "FOTO.JPG:10", "SETUP.EXE:8" }, new HashSet<string>(Arbol(Ayudante.Abrir<Mapeado>(principal, carpeta))));
+        }
+
+        [Fact]
         public void RutaDeArchivoOInexistenteMuestraSuMensaje()
         {
             using (Principal principal = Ayudante.NuevaPrincipal())

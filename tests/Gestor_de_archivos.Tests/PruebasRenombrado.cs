@@ -69,6 +69,12 @@ namespace Gestor_de_archivos.Tests
                 Renombrar(Tipos, r => { Texto("nuevo")(r); Elegir(r, "DesplegableFiltro", "Carpetas"); }));
             Assert.Equal(new[] { "clip.mp4", "foto.jpg", "informe.pdf", "nuevo", "nuevo.bin", "nuevo.mp3" },
                 Renombrar(Tipos, r => { Texto("nuevo")(r); Elegir(r, "DesplegableFiltroAvanzado", "Personalizado"); Ayudante.Escribir(r, "TextFiltroAvanzado", "a"); }));
+            // Cada archivo se renombra una sola vez, aunque vuelva a la carpeta con otro nombre mientras se recorre
+            Assert.Equal(Enumerable.Range(1, 1000).Select(n => n + ".txt").OrderBy(n => n, StringComparer.Ordinal),
+                Renombrar(Enumerable.Range(1, 1000).Select(n => "archivo" + n + ".txt").ToArray(), r => { Ayudante.Clic(r, "BtnEnumerar"); Elegir(r, "DesplegableFiltro", "Archivos"); }));
+            // La extensión en mayúsculas es del mismo tipo
+            Assert.Equal(new[] { "Imagen.JPG", "nota.txt" },
+                Renombrar(new[] { "FOTO.JPG", "nota.txt" }, r => { Ayudante.Clic(r, "BtnTipo"); Elegir(r, "DesplegableFiltroAvanzado", "Imagen"); }));
         }
 
         [Fact]
@@ -78,6 +84,8 @@ namespace Gestor_de_archivos.Tests
                 Renombrar(Tipos, r => { Ayudante.Clic(r, "BtnRemplazar"); Ayudante.Escribir(r, "TextRemplazarEsto", "o"); Ayudante.Escribir(r, "TextRemplazarPor", "0"); }));
             Assert.Equal(new[] { "dos.txt", "solo.txt" },
                 Renombrar(new[] { "uno-dos_tres.txt", "solo.txt" }, r => { Ayudante.Clic(r, "BtnExtraer"); Ayudante.Escribir(r, "TextExtraerDesde", "-"); Ayudante.Escribir(r, "TextExtraerHasta", "_"); }));
+            Assert.Equal(new[] { "archivo.txt" },
+                Renombrar(new[] { "Nombre-archivo.txt" }, r => { Ayudante.Clic(r, "BtnExtraer"); Ayudante.Escribir(r, "TextExtraerDesde", "-"); Ayudante.Escribir(r, "TextExtraerHasta", "-"); }));
             string[] frase = { "hola MUNDO bonito.txt" };
             Assert.Equal(new[] { "HOLA MUNDO BONITO.txt" }, Renombrar(frase, r => Elegir(r, "DesplegableMayusMinus", "Mayúsculas")));
             Assert.Equal(new[] { "hola mundo bonito.txt" }, Renombrar(frase, r => Elegir(r, "DesplegableMayusMinus", "Minúsculas")));
@@ -89,6 +97,22 @@ namespace Gestor_de_archivos.Tests
         public void NombreRepetidoSeNumera()
         {
             Assert.Equal(new[] { "nuevo (1).txt", "nuevo.txt" }, Renombrar(new[] { "a.txt", "b.txt" }, Texto("nuevo")));
+        }
+
+        [Fact]
+        public void NombreNoValidoDejaElElementoEnSuSitio()
+        {
+            string carpeta = Ayudante.CarpetaNueva();
+            Ayudante.Archivos(carpeta, "a.txt", "carpeta/b.txt");
+            using (Principal principal = Ayudante.NuevaPrincipal())
+            {
+                Renombrado renombrado = Ayudante.Abrir<Renombrado>(principal, carpeta);
+                Texto("mal/nombre")(renombrado);
+                Assert.ThrowsAny<IOException>(() => Ayudante.ClicConMensajes(renombrado, "BtnAplicar"));
+                Elegir(renombrado, "DesplegableFiltro", "Archivos");
+                Assert.ThrowsAny<IOException>(() => Ayudante.ClicConMensajes(renombrado, "BtnAplicar"));
+            }
+            Assert.Equal(new[] { "a.txt", "carpeta", "carpeta/b.txt" }, Ayudante.Contenido(carpeta));
         }
 
         [Fact]

@@ -41,8 +41,9 @@ namespace Gestor_de_archivos.Tests
                 Ayudante.Clic(temp, "BtnProgramar");
                 Assert.Equal("Activado", Ayudante.Buscar(temp, "BtnProgramar").Text);
                 Assert.Equal(Color.FromArgb(0, 143, 57), Ayudante.Buscar(temp, "BtnProgramar").ForeColor);
-                Assert.Equal(new[] { "@echo off", @"del /F /Q /S C:\Windows\Temp\*", @"rd /Q /S C:\Windows\Temp\", @"del /F /Q /S %Temp%\*", @"rd /Q /S %Temp%\",
-                    @"del /F /Q /S C:\Windows\Prefetch\*", @"rd /Q /S C:\Windows\Prefetch\", @"rd /Q /S %systemdrive%\$Recycle.Bin" }, File.ReadAllLines(bat));
+                Assert.Equal(new[] { "@echo off", @"del /F /Q /S C:\Windows\Temp\*", @"for /d %%i in (""C:\Windows\Temp\*"") do rd /Q /S ""%%i""",
+                    @"del /F /Q /S %Temp%\*", @"for /d %%i in (""%Temp%\*"") do rd /Q /S ""%%i""", @"del /F /Q /S C:\Windows\Prefetch\*",
+                    @"for /d %%i in (""C:\Windows\Prefetch\*"") do rd /Q /S ""%%i""", @"rd /Q /S %systemdrive%\$Recycle.Bin" }, File.ReadAllLines(bat));
                 Assert.Equal("Activado", EstadoProgramar(principal));
                 temp = Ayudante.Abrir<Temp>(principal);
                 Ayudante.Clic(temp, "BtnProgramar");
@@ -65,10 +66,10 @@ namespace Gestor_de_archivos.Tests
                     Assert.Equal(new[] { "Se ha ejecutado satisfactoriamente" }, Ayudante.ClicConMensajes(Ayudante.Abrir<Temp>(principal), "BtnEjecutar"));
                 foreach (string carpeta in carpetas)
                 {
+                    Assert.True(Directory.Exists(carpeta), carpeta);
                     Assert.False(File.Exists(Path.Combine(carpeta, "basura.tmp")), carpeta);
                     Assert.False(Directory.Exists(Path.Combine(carpeta, "sub")), carpeta);
                 }
-                Assert.True(Directory.Exists(@"C:\$Recycle.Bin"));
             }
             finally
             {
