@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -76,6 +77,40 @@ namespace Gestor_de_archivos.Tests
             Assert.StartsWith(cabecera + "sub\n\tsub2\n\t\td.txt\n\tc.mp3\n", todo);
             Assert.Equal(new[] { "cancion.mp3", "datos.bin", "nota.txt" }, todo.Split('\n').Skip(7).Where(l => l != "").OrderBy(l => l));
             Assert.Equal(cabecera + "sub\n\tsub2\n", File.ReadAllText(Path.Combine(destino, "carpetas.txt")));
+        }
+
+        [DllImport("libc")] static extern int chmod(string ruta, int modo);
+        [DllImport("libc")] static extern int capget(int[] cabecera, int[] datos);
+        [DllImport("libc")] static extern int capset(int[] cabecera, int[] datos);
+
+        // Una subcarpeta sin permiso de lectura sale en el árbol y en el listado, vacía, y el resto se muestra.
+        // Este hilo deja los permisos de root sobre carpetas ajenas (CAP_DAC_OVERRIDE y CAP_DAC_READ_SEARCH), como un usuario.
+        [Fact]
+        public void SubcarpetaSinPermisoSaleVacia()
+        {
+            string destino = Path.Combine(Ayudante.CarpetaNueva(), "todo.txt");
+            int[] cabecera = { 0x20080522, 0 };
+            int[] capacidades = new int[6];
+            Assert.Equal(0, capget(cabecera, capacidades));
+            int[] usuario = (int[])capacidades.Clone();
+            usuario[0] &= ~6;
+            Assert.Equal(0, chmod(Path.Combine(carpeta, "sub", "sub2"), 0));
+            Assert.Equal(0, capset(cabecera, usuario));
+            try
+            {
+                using (Principal principal = Ayudante.NuevaPrincipal())
+                {
+                    Mapeado mapeado = Ayudante.Abrir<Mapeado>(principal, carpeta);
+                    Assert.Equal(new[] { ":0", "cancion.mp3:11", "datos.bin:4", "nota.txt:9", "sub/c.mp3:11", "sub/sub2:1", "sub:1" }, Arbol(mapeado));
+                    Ayudante.ClicConMensajes(mapeado, "BtnGuardar", destino);
+                }
+            }
+            finally
+            {
+                capset(cabecera, capacidades);
+                chmod(Path.Combine(carpeta, "sub", "sub2"), 493); // 0755
+            }
+            Assert.Contains("sub\n\tsub2\n\tc.mp3\n", File.ReadAllText(destino));
         }
 
         [Fact]
