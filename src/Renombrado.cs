@@ -57,11 +57,9 @@ namespace Gestor_de_archivos
             FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog();
             folderBrowserDialog1.Description = "Seleccione la ruta";
             folderBrowserDialog1.RootFolder  = Environment.SpecialFolder.Desktop;
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
-                if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
-                {
-                    this.TextoUbicacion.Text = folderBrowserDialog1.SelectedPath;
-                }
+                this.TextoUbicacion.Text = folderBrowserDialog1.SelectedPath;
             }
         }
 
@@ -84,9 +82,8 @@ namespace Gestor_de_archivos
         public void UbicacionDragDrop(object sender, DragEventArgs e)
         {
             this.TextoUbicacion.Text = "";
-            string[] array = (string[])e.Data.GetData(DataFormats.FileDrop);
-            string[] array2 = array;
-            foreach (string text in array2)
+            string[] Seleccion = (string[])e.Data.GetData(DataFormats.FileDrop);
+            foreach (string text in Seleccion)
             {
                 this.TextoUbicacion.Text = text;
             }
@@ -591,25 +588,25 @@ namespace Gestor_de_archivos
                             return;
                         }
                         // Solo archivos
-                        foreach (string item2 in Directory.GetFiles(this.TextoUbicacion.Text))
+                        foreach (string item in Directory.GetFiles(this.TextoUbicacion.Text))
                         {
-                            if (FiltroAvanzado(item2))
+                            if (FiltroAvanzado(item))
                             {
-                                string Name2 = AgregadosAjustesName(item2, NumeroFileRecorrido);
+                                string Name = AgregadosAjustesName(item, NumeroFileRecorrido);
                                 NumeroFileRecorrido += 1u;
-                                Renombrar(Name2, item2);
+                                Renombrar(Name, item);
                             }
                         }
                         return;
                     }
                     // Ambos: carpetas + archivos
-                    foreach (string item3 in Directory.GetDirectories(this.TextoUbicacion.Text).Concat(Directory.GetFiles(this.TextoUbicacion.Text)))
+                    foreach (string item in Directory.GetDirectories(this.TextoUbicacion.Text).Concat(Directory.GetFiles(this.TextoUbicacion.Text)))
                     {
-                        if (FiltroAvanzado(item3))
+                        if (FiltroAvanzado(item))
                         {
-                            string Name3 = AgregadosAjustesName(item3, NumeroFileRecorrido);
+                            string Name = AgregadosAjustesName(item, NumeroFileRecorrido);
                             NumeroFileRecorrido += 1u;
-                            Renombrar(Name3, item3);
+                            Renombrar(Name, item);
                         }
                     }
                 }
@@ -642,9 +639,9 @@ namespace Gestor_de_archivos
             }
             else if (this.DesplegableFiltroAvanzado.Text == "Documento")
             {
-                foreach (string FiltroName2 in FiltroDocumento)
+                foreach (string FiltroName in FiltroDocumento)
                 {
-                    if (item.EndsWith(FiltroName2, StringComparison.OrdinalIgnoreCase))
+                    if (item.EndsWith(FiltroName, StringComparison.OrdinalIgnoreCase))
                     {
                         FiltroAvanzado = true;
                         break;
@@ -654,9 +651,9 @@ namespace Gestor_de_archivos
             }
             else if (this.DesplegableFiltroAvanzado.Text == "Video")
             {
-                foreach (string FiltroName3 in FiltroVideo)
+                foreach (string FiltroName in FiltroVideo)
                 {
-                    if (item.EndsWith(FiltroName3, StringComparison.OrdinalIgnoreCase))
+                    if (item.EndsWith(FiltroName, StringComparison.OrdinalIgnoreCase))
                     {
                         FiltroAvanzado = true;
                         break;
@@ -666,9 +663,9 @@ namespace Gestor_de_archivos
             }
             else if (this.DesplegableFiltroAvanzado.Text == "Audio")
             {
-                foreach (string FiltroName4 in FiltroAudio)
+                foreach (string FiltroName in FiltroAudio)
                 {
-                    if (item.EndsWith(FiltroName4, StringComparison.OrdinalIgnoreCase))
+                    if (item.EndsWith(FiltroName, StringComparison.OrdinalIgnoreCase))
                     {
                         FiltroAvanzado = true;
                         break;
@@ -680,9 +677,9 @@ namespace Gestor_de_archivos
             {
                 FiltroAvanzado = true;
                 IEnumerable<string> filtroMenos = FiltroImagen.Concat(FiltroDocumento).Concat(FiltroVideo).Concat(FiltroAudio);
-                foreach (string FiltroName5 in filtroMenos)
+                foreach (string FiltroName in filtroMenos)
                 {
-                    if (item.EndsWith(FiltroName5, StringComparison.OrdinalIgnoreCase))
+                    if (item.EndsWith(FiltroName, StringComparison.OrdinalIgnoreCase))
                     {
                         FiltroAvanzado = false;
                         break;
@@ -730,8 +727,7 @@ namespace Gestor_de_archivos
             }
             if (this.BtnFecha.BackColor == Color.FromArgb(100, 100, 100) || this.BtnFechaAtras.BackColor == Color.FromArgb(100, 100, 100) || this.BtnFechaDelante.BackColor == Color.FromArgb(100, 100, 100))
             {
-                DateTime lastWriteTime = File.GetLastWriteTime(item);
-                Fecha = lastWriteTime.ToString("yyyy-MM-dd");
+                Fecha = File.GetLastWriteTime(item).ToString("yyyy-MM-dd");
             }
             if (this.BtnTipo.BackColor == Color.FromArgb(100, 100, 100) || this.BtnTipoAtras.BackColor == Color.FromArgb(100, 100, 100) || this.BtnTipoDelante.BackColor == Color.FromArgb(100, 100, 100))
             {
@@ -835,21 +831,20 @@ namespace Gestor_de_archivos
             }
 
             // Mayúsculas/minúsculas
-            string result = this.DesplegableMayusMinus.Text;
-            if (result == "Mayúsculas")
+            string MayusMinus = this.DesplegableMayusMinus.Text;
+            if (MayusMinus == "Mayúsculas")
             {
                 Name = Name.ToUpper();
             }
-            else if (result == "Minúsculas")
+            else if (MayusMinus == "Minúsculas")
             {
                 Name = Name.ToLower();
             }
-            else if (result == "Título Mayús.")
+            else if (MayusMinus == "Título Mayús.")
             {
-                string[] array = Name.Split(new char[] { ' ' });
+                string[] Palabras = Name.Split(new char[] { ' ' });
                 Name = "";
-                string[] array2 = array;
-                foreach (string text in array2)
+                foreach (string text in Palabras)
                 {
                     if (text.Length > 0)
                     {
@@ -862,7 +857,7 @@ namespace Gestor_de_archivos
                     Name = Name.Substring(0, Name.Length - 1);
                 }
             }
-            else if (result == "1 letra Mayús.")
+            else if (MayusMinus == "1 letra Mayús.")
             {
                 if (Name.Length > 0)
                 {
