@@ -137,7 +137,7 @@ namespace Gestor_de_archivos
             this.Name = "Temp";
             this.Text = "Temp";
             this.TransparencyKey = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
-            this.Load += new System.EventHandler(this.TareaInicial_Load);
+            this.Load += new System.EventHandler(this.Temp_Load);
             this.panelCentradoH.ResumeLayout(false);
             this.panelCentradoH.PerformLayout();
             this.panelCentradoV.ResumeLayout(false);

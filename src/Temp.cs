@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using static System.Net.Mime.MediaTypeNames;
 
 namespace Gestor_de_archivos
 {
@@ -37,7 +36,7 @@ namespace Gestor_de_archivos
             NotaInfo.Show("Borrar archivos temporales.", BtnEjecutar);
         }
 
-        private void TareaInicial_Load(object sender, EventArgs e)
+        private void Temp_Load(object sender, EventArgs e)
         {
             string ruta = @"C:\Users\" + Environment.UserName + @"\AppData\Roaming"
                 + @"\Microsoft\Windows\Start Menu\Programs\Startup" + "\\" + "DelTemp.bat";
@@ -80,14 +79,14 @@ namespace Gestor_de_archivos
             }
         }
 
-        private void DeletedFicheros(string ubicacion, bool raiz = true)
+        private void BorrarFicheros(string ubicacion, bool raiz = true)
         {
             try
             {
-                string[] subFicheros = Directory.GetDirectories(ubicacion);
-                foreach (string subDir in subFicheros)
+                string[] subDirectorios = Directory.GetDirectories(ubicacion);
+                foreach (string subDir in subDirectorios)
                 {
-                    DeletedFicheros(subDir, false);
+                    BorrarFicheros(subDir, false);
                 }
                 if (raiz)
                 {
@@ -121,9 +120,9 @@ namespace Gestor_de_archivos
 
         private void BtnEjecutar_Click(object sender, EventArgs e)
         {
-            DeletedFicheros(@"C:\Windows\Temp");
-            DeletedFicheros(Path.GetTempPath());
-            DeletedFicheros(@"C:\Windows\Prefetch");
+            BorrarFicheros(@"C:\Windows\Temp");
+            BorrarFicheros(Path.GetTempPath());
+            BorrarFicheros(@"C:\Windows\Prefetch");
             SHEmptyRecycleBin(IntPtr.Zero, null, RecycleFlags.SHERB_NOCONFIRMATION);
 
             MessageBox.Show("Se ha ejecutado satisfactoriamente", "Término",
