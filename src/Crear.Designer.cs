@@ -306,7 +306,7 @@ namespace Gestor_de_archivos {
             this.NumDesde.Size = new System.Drawing.Size(75, 26);
             this.NumDesde.TabIndex = 4;
             this.NumDesde.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.NumDesde.ValueChanged += new System.EventHandler(this.NumDesde_ValueChange);
+            this.NumDesde.ValueChanged += new System.EventHandler(this.NumDesde_ValueChanged);
             // 
             // TextoHasta
             // 

@@ -76,7 +76,7 @@ namespace Gestor_de_archivos {
             }
         }
         /* N U M E R I C  U P  D O W N */
-        private void NumDesde_ValueChange(object sender, EventArgs e) {
+        private void NumDesde_ValueChanged(object sender, EventArgs e) {
             if (NumHasta.Value < NumDesde.Value) {
                 NumHasta.Value = NumDesde.Value;
             }
@@ -139,7 +139,7 @@ namespace Gestor_de_archivos {
             // Arreglo de alfabeto
             string[] Alfabeto = { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z" };
             // Realizar dos loops
-            for (uint x = 0; NumHasta >= 1 && 25 >= x; x++) {
+            for (uint x = 0; NumHasta >= 1 && Alfabeto.Length > x; x++) {
                 if (NumCaracteres > 0) {
                     // Colocamos un caracter de todo el alfabeto
                     Caracter += Alfabeto[x];
@@ -150,8 +150,8 @@ namespace Gestor_de_archivos {
                     // Le aumentamos la cantidad de caracteres para colocar el segundo caracter
                     NumCaracteres++;
                     // Obtenemos el desde y hasta a la siguiente potencia del valor original
-                    NumDesde -= 26;
-                    NumHasta -= 26;
+                    NumDesde -= Alfabeto.Length;
+                    NumHasta -= Alfabeto.Length;
                     // Eliminamos el caracter agregado por al última (27 valor)
                     Caracter = Caracter.Remove(Caracter.Length - 1);
                 } else {
