@@ -119,9 +119,7 @@ private void BtnAplicar_Click(object sender, EventArgs e)
         {
             ExtraerDirectorios(TextoUbicacion.Text, false);
             String[] dirs = Directory.GetDirectories(TextoUbicacion.Text);
-            int length;
-            length = dirs.Length;
-            if (length > 0 && BtnTodas.BackColor == Color.FromArgb(100, 100, 100))
+            if (dirs.Length > 0 && BtnTodas.BackColor == Color.FromArgb(100, 100, 100))
                 MessageBox.Show("No se ha logrado ejecutar completamente", "Término", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             else
                 MessageBox.Show("Se ha ejecutado satisfactoriamente", "Término", MessageBoxButtons.OK, MessageBoxIcon.Information);
