@@ -94,41 +94,46 @@ namespace Gestor_de_archivos {
         // Colocar aplicar
         private void BtnAplicar_Click(object sender, EventArgs e) {
             if (Directory.Exists(TextoUbicacion.Text) && TextoUbicacion.Text.Contains("..") == false) {
-                if (Btn0Delante.BackColor == Color.FromArgb(50, 50, 50) && BtnConLetras.BackColor == Color.FromArgb(50, 50, 50)) {
-                    // Un simple for
-                    for (uint i = Convert.ToUInt32(NumDesde.Value); Convert.ToUInt32(NumHasta.Value) + 1 > i; i++) {
-                        Directory.CreateDirectory(Path.Combine(TextoUbicacion.Text, CajaTextoDelante0.Text + i.ToString() + CajaTextoDetras0.Text));
-                    }
-                } else if (Btn0Delante.BackColor == Color.FromArgb(100, 100, 100)) {
-                    // Contar con la longitud del valor hasta para colocar la cantidad de 0 delante
-                    for (uint i = Convert.ToUInt32(NumDesde.Value); Convert.ToUInt32(NumHasta.Value) + 1 > i; i++) {
-                        int Longitud0 = Convert.ToString(NumHasta.Value).Length - Convert.ToString(i).Length;
-                        string Mostrar0 = "";
-                        for (uint j = 0; Longitud0 > j; j++) {
-                            Mostrar0 += "0";
+                try {
+                    if (Btn0Delante.BackColor == Color.FromArgb(50, 50, 50) && BtnConLetras.BackColor == Color.FromArgb(50, 50, 50)) {
+                        // Un simple for
+                        for (uint i = Convert.ToUInt32(NumDesde.Value); Convert.ToUInt32(NumHasta.Value) + 1 > i; i++) {
+                            Directory.CreateDirectory(Path.Combine(TextoUbicacion.Text, CajaTextoDelante0.Text + i.ToString() + CajaTextoDetras0.Text));
                         }
-                        // Crear directorio
-                        Directory.CreateDirectory(Path.Combine(TextoUbicacion.Text, CajaTextoDelante0.Text + Mostrar0 + i.ToString() + CajaTextoDetras0.Text));
-                    }
-                } else {
-                    // Sacar la cantidad de caracteres para colocar dentro del alfabeto hasta ese número máximo
-                    double Potencia = 1;
-                    bool Sacar = true;
-                    uint CaracteresEnWhile = 0;
-                    // Esto quiere decir que es mayor a 26
-                    while (Sacar) {
-                        Potencia = 26 * Potencia;
-                        if (Convert.ToInt32(NumHasta.Value) / Potencia < 1) {
-                            Sacar = false;
-                        } else {
-                            CaracteresEnWhile++;
+                    } else if (Btn0Delante.BackColor == Color.FromArgb(100, 100, 100)) {
+                        // Contar con la longitud del valor hasta para colocar la cantidad de 0 delante
+                        for (uint i = Convert.ToUInt32(NumDesde.Value); Convert.ToUInt32(NumHasta.Value) + 1 > i; i++) {
+                            int Longitud0 = Convert.ToString(NumHasta.Value).Length - Convert.ToString(i).Length;
+                            string Mostrar0 = "";
+                            for (uint j = 0; Longitud0 > j; j++) {
+                                Mostrar0 += "0";
+                            }
+                            // Crear directorio
+                            Directory.CreateDirectory(Path.Combine(TextoUbicacion.Text, CajaTextoDelante0.Text + Mostrar0 + i.ToString() + CajaTextoDetras0.Text));
                         }
+                    } else {
+                        // Sacar la cantidad de caracteres para colocar dentro del alfabeto hasta ese número máximo
+                        double Potencia = 1;
+                        bool Sacar = true;
+                        uint CaracteresEnWhile = 0;
+                        // Esto quiere decir que es mayor a 26
+                        while (Sacar) {
+                            Potencia = 26 * Potencia;
+                            if (Convert.ToInt32(NumHasta.Value) / Potencia < 1) {
+                                Sacar = false;
+                            } else {
+                                CaracteresEnWhile++;
+                            }
+                        }
+                        // Colocamos el valor desde y hasta, para realizar la operación en una función de manera recursiva
+                        NumeroAlfabeto(Convert.ToInt32(NumDesde.Value), Convert.ToInt32(NumHasta.Value) + 1, CaracteresEnWhile, "");
                     }
-                    // Colocamos el valor desde y hasta, para realizar la operación en una función de manera recursiva
-                    NumeroAlfabeto(Convert.ToInt32(NumDesde.Value), Convert.ToInt32(NumHasta.Value) + 1, CaracteresEnWhile, "");
+                    // Mostrar que se realizó satisfactoriamente
+                    MessageBox.Show("Se ha ejecutado satisfactoriamente", "Término", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                } catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException) {
+                    // Nombre no válido, sin permiso o ya existe un archivo con ese nombre: no se crean las que faltan
+                    MessageBox.Show("No se ha logrado ejecutar completamente", "Término", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
-                // Mostrar que se realizó satisfactoriamente
-                MessageBox.Show("Se ha ejecutado satisfactoriamente", "Término", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             } else {
                 // Mostrar error
                 MessageBox.Show("La ruta seleccionada no es válida", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -7,10 +7,13 @@ namespace Gestor_de_archivos.Tests
 {
     public class PruebasCrear
     {
-        // Crea las carpetas de desde a hasta con el modo dado (null: números sin más) y devuelve lo que hay en la carpeta
-        static string[] CrearCarpetas(int desde, int hasta, string modo, string delante = "", string detras = "")
+        // Crea las carpetas de desde a hasta con el modo dado (null: números sin más), en una carpeta nueva (con ese archivo),
+        // y devuelve lo que hay en la carpeta
+        static string[] CrearCarpetas(int desde, int hasta, string modo, string delante = "", string detras = "", string mensaje = "Se ha ejecutado satisfactoriamente", string archivo = null)
         {
             string carpeta = Ayudante.CarpetaNueva();
+            if (archivo != null)
+                Ayudante.Archivos(carpeta, archivo);
             using (Principal principal = Ayudante.NuevaPrincipal())
             {
                 Crear crear = Ayudante.Abrir<Crear>(principal, carpeta);
@@ -20,7 +23,7 @@ namespace Gestor_de_archivos.Tests
                 Ayudante.Escribir(crear, "CajaTextoDetras0", detras);
                 if (modo != null)
                     Ayudante.Clic(crear, modo);
-                Assert.Equal(new[] { "Se ha ejecutado satisfactoriamente" }, Ayudante.ClicConMensajes(crear, "BtnAplicar"));
+                Assert.Equal(new[] { mensaje }, Ayudante.ClicConMensajes(crear, "BtnAplicar"));
             }
             return Ayudante.Contenido(carpeta);
         }
@@ -42,6 +45,13 @@ namespace Gestor_de_archivos.Tests
         {
             string[] esperadas = "BCDEFGHIJKLMNOPQRSTUVWXYZ".Select(c => "A" + c).Concat(new[] { "BA" }).ToArray();
             Assert.Equal(esperadas, CrearCarpetas(1, 26, "BtnConLetras"));
+        }
+
+        // Si una carpeta no se puede crear (un archivo ya tiene su nombre) se avisa, sin seguir
+        [Fact]
+        public void CarpetaQueNoSePuedeCrearSeAvisa()
+        {
+            Assert.Equal(new[] { "1", "2" }, CrearCarpetas(1, 3, null, mensaje: "No se ha logrado ejecutar completamente", archivo: "2"));
         }
 
         [Fact]
