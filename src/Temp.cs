@@ -38,8 +38,7 @@ namespace Gestor_de_archivos
 
         private void Temp_Load(object sender, EventArgs e)
         {
-            string ruta = @"C:\Users\" + Environment.UserName + @"\AppData\Roaming"
-                + @"\Microsoft\Windows\Start Menu\Programs\Startup" + "\\" + "DelTemp.bat";
+            string ruta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Startup), "DelTemp.bat");
             if (File.Exists(ruta))
             {
                 BtnProgramar.Text = "Activado";
@@ -54,8 +53,7 @@ namespace Gestor_de_archivos
 
         private void BtnProgramar_Click(object sender, EventArgs e)
         {
-            string ruta = @"C:\Users\" + Environment.UserName + @"\AppData\Roaming"
-                + @"\Microsoft\Windows\Start Menu\Programs\Startup" + "\\" + "DelTemp.bat";
+            string ruta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Startup), "DelTemp.bat");
             if(File.Exists(ruta))
             {
                 File.Delete(ruta);

@@ -33,7 +33,7 @@ namespace Gestor_de_archivos.Tests
         [Fact]
         public void ProgramarCreaYBorraElBat()
         {
-            string bat = @"C:\Users\" + Environment.UserName + @"\AppData\Roaming\Microsoft\Windows\Start Menu\Programs\Startup\DelTemp.bat";
+            string bat = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Startup), "DelTemp.bat");
             using (Principal principal = Ayudante.NuevaPrincipal())
             {
                 Assert.Equal("Desactivado", EstadoProgramar(principal));
