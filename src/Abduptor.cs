@@ -109,6 +109,9 @@ private void BtnTodas_Click(object sender, EventArgs e)
     }
 }
 
+// Queda en true si algo de las subcarpetas no se pudo sacar o borrar
+private bool Incompleto;
+
 // Aplicar
 private void BtnAplicar_Click(object sender, EventArgs e)
 {
@@ -117,9 +120,10 @@ private void BtnAplicar_Click(object sender, EventArgs e)
         DialogResult dialogResult = MessageBox.Show("Estás seguro que deseas realizar los cambios", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
         if (dialogResult == DialogResult.Yes)
         {
+            Incompleto = false;
             ExtraerDirectorios(TextoUbicacion.Text, false);
             String[] dirs = Directory.GetDirectories(TextoUbicacion.Text);
-            if (dirs.Length > 0 && BtnTodas.BackColor == Color.FromArgb(100, 100, 100))
+            if (Incompleto || dirs.Length > 0 && BtnTodas.BackColor == Color.FromArgb(100, 100, 100))
                 MessageBox.Show("No se ha logrado ejecutar completamente", "Término", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             else
                 MessageBox.Show("Se ha ejecutado satisfactoriamente", "Término", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -151,8 +155,8 @@ private void ExtraerDirectorios(string ubicacion, bool stop)
             }
             File.Move(file, Path.Combine(TextoUbicacion.Text, name + extension));
         }
-        catch (IOException) {}
-        catch (UnauthorizedAccessException) {}
+        catch (IOException) { Incompleto |= stop; } // Los de la raíz ya están en su sitio
+        catch (UnauthorizedAccessException) { Incompleto |= stop; }
     }
     // Ingresar a subdirectorios o moverlos a la raíz
     string[] directories = Directory.GetDirectories(ubicacion);
@@ -164,8 +168,8 @@ private void ExtraerDirectorios(string ubicacion, bool stop)
             {
                 ExtraerDirectorios(directory, true);
             }
-            catch (IOException) {}
-            catch (UnauthorizedAccessException) {}
+            catch (IOException) { Incompleto = true; }
+            catch (UnauthorizedAccessException) { Incompleto = true; }
         }
         else // Opción por cantidad
         {
@@ -183,8 +187,8 @@ private void ExtraerDirectorios(string ubicacion, bool stop)
                 }
                 Directory.Move(directory, Path.Combine(TextoUbicacion.Text, name));
             }
-            catch (IOException) {}
-            catch (UnauthorizedAccessException) {}
+            catch (IOException) { Incompleto = true; }
+            catch (UnauthorizedAccessException) { Incompleto = true; }
         }
     }
     // Eliminar ubicación (sólo funcionará si los directorios están vacíos)
@@ -193,8 +197,8 @@ private void ExtraerDirectorios(string ubicacion, bool stop)
         if (stop)
             Directory.Delete(ubicacion); // No hace nada en el raíz
     }
-    catch (IOException) { }
-    catch (UnauthorizedAccessException) { }
+    catch (IOException) { Incompleto = true; }
+    catch (UnauthorizedAccessException) { Incompleto = true; }
 }
 
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -97,6 +98,32 @@ namespace Gestor_de_archivos.Tests
         static object Campo(object objeto, string nombre)
         {
             return typeof(FileDialog).GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objeto);
+        }
+
+        [DllImport("libc")] static extern int chmod(string ruta, int modo);
+        [DllImport("libc")] static extern int capget(int[] cabecera, int[] datos);
+        [DllImport("libc")] static extern int capset(int[] cabecera, int[] datos);
+
+        // Hace la acción con la carpeta en ese modo y sin los permisos de root sobre carpetas ajenas
+        // (CAP_DAC_OVERRIDE y CAP_DAC_READ_SEARCH, solo en este hilo), como un usuario; luego la deja en 0755
+        public static void SinPermiso(string carpeta, int modo, Action accion)
+        {
+            int[] cabecera = { 0x20080522, 0 };
+            int[] capacidades = new int[6];
+            Assert.Equal(0, capget(cabecera, capacidades));
+            int[] usuario = (int[])capacidades.Clone();
+            usuario[0] &= ~6;
+            Assert.Equal(0, chmod(carpeta, modo));
+            Assert.Equal(0, capset(cabecera, usuario));
+            try
+            {
+                accion();
+            }
+            finally
+            {
+                capset(cabecera, capacidades);
+                chmod(carpeta, 493); // 0755
+            }
         }
 
         public static string CarpetaNueva()

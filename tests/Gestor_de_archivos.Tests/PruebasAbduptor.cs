@@ -36,6 +36,20 @@ namespace Gestor_de_archivos.Tests
             Assert.Equal(new[] { "x (1).txt", "x.txt", "y.txt", "z.txt" }, Ayudante.Contenido(carpeta));
         }
 
+        // Lo que no se puede sacar de una subcarpeta sin permiso de escritura se avisa
+        [Fact]
+        public void ActualAvisaDeLoQueNoPudoMover()
+        {
+            string carpeta = Ayudante.CarpetaNueva();
+            Ayudante.Archivos(carpeta, "s1/a.txt");
+            Ayudante.SinPermiso(Path.Combine(carpeta, "s1"), 365, () => // 0555
+            {
+                using (Principal principal = Ayudante.NuevaPrincipal())
+                    Assert.Equal(new[] { "Estás seguro que deseas realizar los cambios", "No se ha logrado ejecutar completamente" }, Ayudante.ClicConMensajes(Ayudante.Abrir<Abduptor>(principal, carpeta), "BtnAplicar"));
+            });
+            Assert.Contains("s1/a.txt", Ayudante.Contenido(carpeta));
+        }
+
         [Fact]
         public void RutaInexistenteOConPuntosDaErrorYNoMueveNada()
         {

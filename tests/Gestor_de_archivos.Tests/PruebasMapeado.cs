@@ -1,7 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -79,24 +79,12 @@ namespace Gestor_de_archivos.Tests
             Assert.Equal(cabecera + "sub\n\tsub2\n", File.ReadAllText(Path.Combine(destino, "carpetas.txt")));
         }
 
-        [DllImport("libc")] static extern int chmod(string ruta, int modo);
-        [DllImport("libc")] static extern int capget(int[] cabecera, int[] datos);
-        [DllImport("libc")] static extern int capset(int[] cabecera, int[] datos);
-
-        // Una subcarpeta sin permiso de lectura sale en el árbol y en el listado, vacía, y el resto se muestra.
-        // Este hilo deja los permisos de root sobre carpetas ajenas (CAP_DAC_OVERRIDE y CAP_DAC_READ_SEARCH), como un usuario.
+        // Una subcarpeta sin permiso de lectura sale en el árbol y en el listado, vacía, y el resto se muestra
         [Fact]
         public void SubcarpetaSinPermisoSaleVacia()
         {
             string destino = Path.Combine(Ayudante.CarpetaNueva(), "todo.txt");
-            int[] cabecera = { 0x20080522, 0 };
-            int[] capacidades = new int[6];
-            Assert.Equal(0, capget(cabecera, capacidades));
-            int[] usuario = (int[])capacidades.Clone();
-            usuario[0] &= ~6;
-            Assert.Equal(0, chmod(Path.Combine(carpeta, "sub", "sub2"), 0));
-            Assert.Equal(0, capset(cabecera, usuario));
-            try
+            Ayudante.SinPermiso(Path.Combine(carpeta, "sub", "sub2"), 0, () =>
             {
                 using (Principal principal = Ayudante.NuevaPrincipal())
                 {
@@ -104,12 +92,7 @@ namespace Gestor_de_archivos.Tests
                     Assert.Equal(new[] { ":0", "cancion.mp3:11", "datos.bin:4", "nota.txt:9", "sub/c.mp3:11", "sub/sub2:1", "sub:1" }, Arbol(mapeado));
                     Ayudante.ClicConMensajes(mapeado, "BtnGuardar", destino);
                 }
-            }
-            finally
-            {
-                capset(cabecera, capacidades);
-                chmod(Path.Combine(carpeta, "sub", "sub2"), 493); // 0755
-            }
+            });
             Assert.Contains("sub\n\tsub2\n\tc.mp3\n", File.ReadAllText(destino));
         }
 
