@@ -6,6 +6,7 @@ using System.Windows.Forms;
 namespace Gestor_de_archivos{
     public partial class Mapeado : Form{
         public Mapeado() { InitializeComponent(); }
+        static readonly Font FuenteArchivo = new Font("Arial", 10, FontStyle.Bold); //Una sola fuente para los archivos de todos los árboles
 
         //Eventos para TextoUbicacion y ListaDirectorios
         #region Eventos para TextoUbicacion y ListaDirectorios
@@ -91,7 +92,7 @@ namespace Gestor_de_archivos{
                 foreach (FileInfo Archivos in directoryInfo.EnumerateFiles()){
                     if ((File.GetAttributes(Path.Combine(Direccion, Archivos.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
                         TreeNode Terminal = DirectorioPadre.Nodes.Add(Archivos.Name);
-                        Terminal.NodeFont = new Font("Arial", 10, FontStyle.Bold);
+                        Terminal.NodeFont = FuenteArchivo;
                         if ((File.GetAttributes(Path.Combine(Direccion, Archivos.Name)) & FileAttributes.Hidden) == FileAttributes.Hidden){ Terminal.ImageIndex = 5; Terminal.SelectedImageIndex = 5; }
                         else if ((File.GetAttributes(Path.Combine(Direccion, Archivos.Name)) & FileAttributes.Compressed) == FileAttributes.Compressed){ Terminal.ImageIndex = 6; Terminal.SelectedImageIndex = 6; }
                         else if (Archivos.Name.EndsWith(".lnk", StringComparison.OrdinalIgnoreCase)){ Terminal.ImageIndex = 7; Terminal.SelectedImageIndex = 7; }
@@ -137,7 +138,7 @@ namespace Gestor_de_archivos{
             foreach (FileInfo Archivos in directoryInfo.EnumerateFiles()){
                 if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
                     TreeNode Terminal = DirectorioPadre.Nodes.Add(Archivos.Name);
-                    Terminal.NodeFont = new Font("Arial", 10, FontStyle.Bold);
+                    Terminal.NodeFont = FuenteArchivo;
                     if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Hidden) == FileAttributes.Hidden){ Terminal.ImageIndex = 5; Terminal.SelectedImageIndex = 5; }
                     else if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Compressed) == FileAttributes.Compressed){ Terminal.ImageIndex = 6; Terminal.SelectedImageIndex = 6; }
                     else if (Archivos.Name.EndsWith(".lnk", StringComparison.OrdinalIgnoreCase)){ Terminal.ImageIndex = 7; Terminal.SelectedImageIndex = 7; }
@@ -173,7 +174,7 @@ namespace Gestor_de_archivos{
             foreach (FileInfo Archivos in directoryInfo.EnumerateFiles()){
                 if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Hidden) != FileAttributes.Hidden || BtnOcultos.BackColor != Color.FromArgb(50, 50, 50)){
                     TreeNode Terminal = DirectorioPadre.Nodes.Add(Archivos.Name);
-                    Terminal.NodeFont = new Font("Arial", 10, FontStyle.Bold);
+                    Terminal.NodeFont = FuenteArchivo;
                     if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Hidden) == FileAttributes.Hidden){ Terminal.ImageIndex = 5; Terminal.SelectedImageIndex = 5; }
                     else if ((File.GetAttributes(Path.Combine(directoryInfo.FullName, Archivos.Name)) & FileAttributes.Compressed) == FileAttributes.Compressed){ Terminal.ImageIndex = 6; Terminal.SelectedImageIndex = 6; }
                     else if (Archivos.Name.EndsWith(".lnk", StringComparison.OrdinalIgnoreCase)){ Terminal.ImageIndex = 7; Terminal.SelectedImageIndex = 7; }
@@ -272,14 +273,14 @@ namespace Gestor_de_archivos{
                     BuscarDocumento.Title = "Guardar como";
                     BuscarDocumento.FileName = "Lista de " + ListadoTotalDeArchivos.Name;
                 if (BuscarDocumento.ShowDialog() == DialogResult.OK){
-                    StreamWriter ArchivoGuardado = new StreamWriter(BuscarDocumento.FileName);
-                    ArchivoGuardado.Write("Lista de " + ListadoTotalDeArchivos.Name + "\n-------------------\n\n");
-                    if (BtnSubdirectorio.BackColor == Color.FromArgb(100, 100, 100) && BtnArchivos.BackColor == Color.FromArgb(100, 100, 100)){ GuardadoListadoABC(ArchivoGuardado, "", ListadoTotalDeArchivos, TextoUbicacion.Text); }
-                    else if (BtnSubdirectorio.BackColor == Color.FromArgb(100, 100, 100) && BtnCarpetas.BackColor == Color.FromArgb(100, 100, 100)){ GuardadoListadoAB(ArchivoGuardado, "", ListadoTotalDeArchivos, TextoUbicacion.Text); }
-                    else if (BtnCarpetas.BackColor == Color.FromArgb(100, 100, 100) && BtnArchivos.BackColor == Color.FromArgb(100, 100, 100)){ GuardadoListadoBC(ArchivoGuardado, ListadoTotalDeArchivos); }
-                    else if (BtnCarpetas.BackColor == Color.FromArgb(100, 100, 100)){ GuardadoListadoB(ArchivoGuardado, ListadoTotalDeArchivos); }
-                    else{ GuardadoListadoC(ArchivoGuardado, ListadoTotalDeArchivos); }
-                    ArchivoGuardado.Close();
+                    using (StreamWriter ArchivoGuardado = new StreamWriter(BuscarDocumento.FileName)){
+                        ArchivoGuardado.Write("Lista de " + ListadoTotalDeArchivos.Name + "\n-------------------\n\n");
+                        if (BtnSubdirectorio.BackColor == Color.FromArgb(100, 100, 100) && BtnArchivos.BackColor == Color.FromArgb(100, 100, 100)){ GuardadoListadoABC(ArchivoGuardado, "", ListadoTotalDeArchivos, TextoUbicacion.Text); }
+                        else if (BtnSubdirectorio.BackColor == Color.FromArgb(100, 100, 100) && BtnCarpetas.BackColor == Color.FromArgb(100, 100, 100)){ GuardadoListadoAB(ArchivoGuardado, "", ListadoTotalDeArchivos, TextoUbicacion.Text); }
+                        else if (BtnCarpetas.BackColor == Color.FromArgb(100, 100, 100) && BtnArchivos.BackColor == Color.FromArgb(100, 100, 100)){ GuardadoListadoBC(ArchivoGuardado, ListadoTotalDeArchivos); }
+                        else if (BtnCarpetas.BackColor == Color.FromArgb(100, 100, 100)){ GuardadoListadoB(ArchivoGuardado, ListadoTotalDeArchivos); }
+                        else{ GuardadoListadoC(ArchivoGuardado, ListadoTotalDeArchivos); }
+                    }
                     MessageBox.Show("Se ha guardado con éxito", "Término", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             } else { MessageBox.Show("La ruta seleccionada no es válida", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand); }

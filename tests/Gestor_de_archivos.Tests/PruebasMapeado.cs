@@ -96,6 +96,20 @@ namespace Gestor_de_archivos.Tests
             Assert.Contains("sub\n\tsub2\n\tc.mp3\n", File.ReadAllText(destino));
         }
 
+        // Si leer la carpeta falla al guardar, el archivo se cierra con lo ya escrito
+        [Fact]
+        public void GuardarQueFallaCierraElArchivo()
+        {
+            string destino = Path.Combine(Ayudante.CarpetaNueva(), "archivos.txt");
+            using (Principal principal = Ayudante.NuevaPrincipal())
+            {
+                Mapeado mapeado = Ayudante.Abrir<Mapeado>(principal, carpeta);
+                Ayudante.Clic(mapeado, "BtnCarpetas");
+                Ayudante.SinPermiso(carpeta, 0, () => Assert.Throws<UnauthorizedAccessException>(() => Ayudante.ClicConMensajes(mapeado, "BtnGuardar", destino)));
+            }
+            Assert.Equal("Lista de " + Path.GetFileName(carpeta) + "\n-------------------\n\n", File.ReadAllText(destino));
+        }
+
         [Fact]
         public void ExtensionEnMayusculasTieneSuIcono()
         {
